@@ -1,0 +1,32 @@
+using DorsaFen;
+using AvRawInput;
+using System;
+using System.ComponentModel;
+
+namespace AvHIDKeyboardReader
+{
+  internal static class EventExtensions
+  {
+    /// <summary>
+    /// Each handler runs on its target's thread when that target requires invoke, and the call
+    /// waits for it. Returns the last handler's result, or null without subscribers.
+    /// </summary>
+    public static object Raise(this MulticastDelegate multicastDelegate, object sender, DeviceArgs e)
+    {
+      object obj = null;
+      MulticastDelegate multicastDelegate1 = multicastDelegate;
+      if (multicastDelegate1 != null)
+      {
+        foreach (Delegate invocation in multicastDelegate1.GetInvocationList())
+        {
+          ISynchronizeInvoke synchronizeInvoke = invocation.Target as ISynchronizeInvoke;
+          if (synchronizeInvoke != null && synchronizeInvoke.InvokeRequired)
+            obj = synchronizeInvoke.EndInvoke(synchronizeInvoke.BeginInvoke(invocation, new object[2]{sender, (object) e}));
+          else
+            obj = invocation.DynamicInvoke(new object[2]{sender, (object) e});
+        }
+      }
+      return obj;
+    }
+  }
+}

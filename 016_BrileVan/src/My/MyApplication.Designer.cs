@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.ApplicationServices;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.VisualBasic.Devices;
+using System.Runtime.CompilerServices;
+
+namespace BrileVan.My
+{
+	[GeneratedCode("MyTemplate", "11.0.0.0")]
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	internal class MyApplication : ApplicationBase
+	{
+		public MyApplication()
+		{
+		}
+	}
+}
