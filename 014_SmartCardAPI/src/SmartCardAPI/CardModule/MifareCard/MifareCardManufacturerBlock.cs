@@ -65,7 +65,7 @@ namespace SmartCardAPI.CardModule.MifareCard
         public override string ToString()
         {
             string temp = "Mifare manufacturer block: (WORK IN PROGRESS)\n";
-            temp = "serial number: " + CardHex.FromByteArray(m_serialNumber) + "\n";
+            temp += "serial number: " + CardHex.FromByteArray(m_serialNumber) + "\n";
             temp += "manufacturer data: " + CardHex.FromByteArray(m_manufacturerData) + "\n";
             temp += "SAK:  " + CardHex.FromByte(m_sak) + "\n";
             temp += "ATQA: " + CardHex.FromByteArray(m_atqa);
