@@ -13,7 +13,7 @@ namespace LansaRen
 
         public frmWS10Config()
         {
-            mblnLoading = false;
+            mblnLoading = true;
             mblnDirty = false;
             mblnreadOnly = false;
             InitializeComponent();

@@ -1,0 +1,11 @@
+using System;
+
+namespace LansaRen
+{
+    /// <summary>
+    /// The POS interface configuration a restaurant resource hands out (Resource.POSConfiguration).
+    /// </summary>
+    public class Configuration
+    {
+    }
+}
