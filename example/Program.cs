@@ -20,6 +20,7 @@ namespace Example
                 switch (args[0])
                 {
                     case "email": Email.Run(args); break;
+                    case "ws10config": Ws10Config.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
