@@ -21,6 +21,7 @@ namespace Example
                 {
                     case "email": Email.Run(args); break;
                     case "smartcard": SmartCard.Run(args); break;
+                    case "ws10config": Ws10Config.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
