@@ -21,6 +21,10 @@ namespace OblaTra
                     .ForMember(dest => dest.RawPhoneNumber, opt =>
                     {
                         opt.MapFrom(src => src.RawInput);
+                    })
+                    .ForMember(dest => dest.NumberOfLeadingZeros, opt =>
+                    {
+                        opt.MapFrom(src => src.ItalianLeadingZero ? src.NumberOfLeadingZeros : 0);
                     });
                 cfg.CreateMap<PhoneNumbers.PhoneNumber.Types.CountryCodeSource, OblaTra.CountryCodeSource>();
                 cfg.CreateMap<PhoneNumbers.PhoneNumberType, PhoneNumbers.PhoneNumberType>();
