@@ -21,6 +21,13 @@ namespace Example
                 {
                     case "email": Email.Run(args); break;
                     case "phone": Phone.Run(args); break;
+                    case "countries": Countries.Run(args); break;
+                    case "shorten": Shorten.Run(args); break;
+                    case "settings": Settings.Run(args); break;
+                    case "config": Config.Run(args); break;
+                    case "locator": Locator.Run(args); break;
+                    case "payment": Payment.Run(args); break;
+                    case "sms": Sms.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
