@@ -264,9 +264,9 @@ namespace Draneza.POSMessagingClientObjs
 					}
 
 					// Reconnects when there is no socket, the socket is no longer connected, there
-					// is no Connection, or the Connection reports Disconnected. Each reconnect
+					// is no Connection, or the Connection reports csDead. Each reconnect
 					// builds a new socket and a new Connection.
-					if((oNewConn == null) || ((oNewConn != null) && !oNewConn.Connected) || (objConnection == null) || ((objConnection != null) && (objConnection.State==ConnectionState.Disconnected)))
+					if((oNewConn == null) || ((oNewConn != null) && !oNewConn.Connected) || (objConnection == null) || ((objConnection != null) && (objConnection.State==ConnectionState.csDead)))
 					{
 						mobjAppControl.LogMessage("Draneza POS Client Messaging Service", "Connecting to Server.", MessageType.mtDebug);
 						oNewConn = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
