@@ -276,9 +276,16 @@ namespace BiDirectionalConnection
 		{
 			get
 			{
-				if( _socket != null && _socket.Connected )
+				// Dispose on another thread can close the socket between the check and the read.
+				try
 				{
-					return _socket.RemoteEndPoint.ToString();
+					if( _socket != null && _socket.Connected )
+					{
+						return _socket.RemoteEndPoint.ToString();
+					}
+				}
+				catch( ObjectDisposedException )
+				{
 				}
 				return string.Empty;
 			}
