@@ -30,6 +30,7 @@ namespace Example
                     case "locator": Locator.Run(args); break;
                     case "payment": Payment.Run(args); break;
                     case "sms": Sms.Run(args); break;
+                    case "pos-client": POSClient.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
