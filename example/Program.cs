@@ -31,6 +31,7 @@ namespace Example
                     case "payment": Payment.Run(args); break;
                     case "sms": Sms.Run(args); break;
                     case "pos-client": POSClient.Run(args); break;
+                    case "addr": Addr.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
