@@ -220,11 +220,11 @@ namespace BiDirectionalConnection
 		{
 			get
 			{
-				return (long)Headers[ "Sequence-Num" ];
+				return long.Parse( Headers[ "Sequence-Num" ] as string );
 			}
 			set
 			{
-				Headers[ "Sequence-Num" ] = value;
+				Headers[ "Sequence-Num" ] = value.ToString();
 			}
 		}
 
