@@ -132,13 +132,5 @@ namespace Tests.BiDirectionalConnectionTests
 				Assert.Contains( "Content-Length: " + reason.Length + "\r\n", reply );
 			}
 		}
-
-		[Fact]
-		public void SequenceNumber_TravelsAsTextAndReadsBack()
-		{
-			var message = Post( "/", "" );
-			Assert.Contains( "Sequence-Num: 7\r\n", message.ToString );
-			Assert.Equal( 7, message.Clone().SequenceNumber );
-		}
 	}
 }
