@@ -120,9 +120,9 @@ namespace AvDeviceReader
         {
             switch (deviceType)
             {
-                case GeneralDeviceType.QR:
+                case GeneralDeviceType.avgdtQRScanner:
                     return ReaderType.avrtQRScanner;
-                case GeneralDeviceType.MagStripe:
+                case GeneralDeviceType.avgdtMagStripe:
                     return ReaderType.avrtMagStripe;
                 default:
                     return ReaderType.avrtUnknown;
@@ -182,9 +182,9 @@ namespace AvDeviceReader
         {
             switch (deviceType)
             {
-                case GeneralDeviceType.QR:
+                case GeneralDeviceType.avgdtQRScanner:
                     return ReaderType.avrtQRScanner;
-                case GeneralDeviceType.MagStripe:
+                case GeneralDeviceType.avgdtMagStripe:
                     return ReaderType.avrtMagStripe;
                 default:
                     return ReaderType.avrtUnknown;
@@ -193,7 +193,7 @@ namespace AvDeviceReader
 
         private bool IsRecognisedDevice(GeneralDeviceType deviceType)
         {
-            if (deviceType == GeneralDeviceType.QR || deviceType == GeneralDeviceType.MagStripe)
+            if (deviceType == GeneralDeviceType.avgdtQRScanner || deviceType == GeneralDeviceType.avgdtMagStripe)
             {
                 return true;
             }
@@ -213,7 +213,7 @@ namespace AvDeviceReader
 
                 // This instance is used only to query which ports are active, not to listen.
                 SerialPortManager spm = new SerialPortManager();
-                var serialPortDevices = _supportedDevices.Where(x => x.BaseDeviceType == BaseDeviceType.Serial);
+                var serialPortDevices = _supportedDevices.Where(x => x.BaseDeviceType == BaseDeviceType.avbdtSerialConnectedDevice);
                 if (serialPortDevices.IsNullOrEmpty()) { return; }
 
                 List<ConnectedDevice> devices = spm.GetActiveDevices(serialPortDevices.ToList());
@@ -232,7 +232,7 @@ namespace AvDeviceReader
         {
             //... for each connected serial port device
             List<ConnectedDevice> connectedSerialDevices = _connectedDevices
-                .Where(x => x.BaseDeviceType == BaseDeviceType.Serial).ToList();
+                .Where(x => x.BaseDeviceType == BaseDeviceType.avbdtSerialConnectedDevice).ToList();
             foreach (var device in connectedSerialDevices)
             {
                 // Each serial device gets its own manager, keyed by its connected identifier.
@@ -270,7 +270,7 @@ namespace AvDeviceReader
         private void LoadConnectedHIDKeyboardDevices()
         {
             // When no keyboard devices are configured, an empty list is passed to the manager.
-            List<ConnectedDevice> connectedHIDKeyboardDevices = new HIDKeyBoardManager(_supportedDevices.Where(x => x.BaseDeviceType == BaseDeviceType.Keyboard)
+            List<ConnectedDevice> connectedHIDKeyboardDevices = new HIDKeyBoardManager(_supportedDevices.Where(x => x.BaseDeviceType == BaseDeviceType.avbdtHIDKeyboard)
                 .ToList()).GetActiveDevices();
 
             _connectedDevices.AddRange(connectedHIDKeyboardDevices);
@@ -279,7 +279,7 @@ namespace AvDeviceReader
         private void StartListeningToKeyboards(nint handle)
         {
             //... for each connected keyboard device
-            List<SupportedDevice> supportedDevices = _supportedDevices.Where(x => x.BaseDeviceType == BaseDeviceType.Keyboard).ToList();
+            List<SupportedDevice> supportedDevices = _supportedDevices.Where(x => x.BaseDeviceType == BaseDeviceType.avbdtHIDKeyboard).ToList();
             // With no keyboard devices configured, no manager is created and _hidKeyBoardManager
             // stays null, so StopListeningToKeyboards does nothing.
             if (supportedDevices.Count > 0)

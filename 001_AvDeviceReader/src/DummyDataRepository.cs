@@ -15,10 +15,10 @@ namespace AvDeviceReader
             {
                 new SupportedDevice()
                 {
-                    BaseDeviceType = BaseDeviceType.Hid,
-                    DeviceInterfaceType = DeviceInterfaceType.HidKeyboard,
+                    BaseDeviceType = BaseDeviceType.avbdtHIDKeyboard,
+                    DeviceInterfaceType = DeviceInterfaceType.avditKeyboard_emulator_v1,
                     DeviceIdentifer = "Genesis 7580 Area-Imaging Scanner",
-                    GeneralDeviceType = GeneralDeviceType.Scanner
+                    GeneralDeviceType = GeneralDeviceType.avgdtQRScanner
                 }
             };
         }

@@ -53,11 +53,11 @@ namespace AvHIDKeyboardReader
             {
                 connectedDevices.Add(new ConnectedDevice
                 {
-                    BaseDeviceType = BaseDeviceType.RFIDCardReaderKeypad,
+                    BaseDeviceType = BaseDeviceType.avbdtHIDKeyboard,
                     ConnectedDeviceIdentifier = device,
-                    DeviceInterfaceType = DeviceInterfaceType.None,
+                    DeviceInterfaceType = DeviceInterfaceType.avditUnknown,
                     SupportedDeviceIdentifer = "N/A",
-                    GeneralDeviceType = GeneralDeviceType.None
+                    GeneralDeviceType = GeneralDeviceType.avgdtUnknown
                 });
             }
             return connectedDevices;
@@ -82,9 +82,9 @@ namespace AvHIDKeyboardReader
                     {
                         connectedDevices.Add(new ConnectedDevice
                         {
-                            BaseDeviceType = BaseDeviceType.RFIDCardReaderKeypad,
+                            BaseDeviceType = BaseDeviceType.avbdtHIDKeyboard,
                             ConnectedDeviceIdentifier = device,
-                            DeviceInterfaceType = DeviceInterfaceType.KeyboardInterface,
+                            DeviceInterfaceType = DeviceInterfaceType.avditKeyboard_emulator_v1,
                             SupportedDeviceIdentifer = sd.DeviceIdentifer,
                             GeneralDeviceType = sd.GeneralDeviceType
                         });
@@ -198,7 +198,7 @@ namespace AvHIDKeyboardReader
 
                     OnDeviceActive(device, keycharacter.ToString());
 
-                    if (device.DeviceInterfaceType == DeviceInterfaceType.KeyboardInterface)
+                    if (device.DeviceInterfaceType == DeviceInterfaceType.avditKeyboard_emulator_v1)
                     {
                         switch (vKey)
                         {
@@ -230,7 +230,7 @@ namespace AvHIDKeyboardReader
                         };
                     }
 
-                    else if (device.DeviceInterfaceType == DeviceInterfaceType.HIDInterface)
+                    else if (device.DeviceInterfaceType == DeviceInterfaceType.avditMagCR_v1)
                     {
                         // In HID mode any key starts a read. A later ';' restarts it and clears
                         // CardValue, so keys sent before the sentinel are dropped.

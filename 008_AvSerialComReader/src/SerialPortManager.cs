@@ -80,7 +80,7 @@ namespace AvSerialComReader
 
 					foreach (string portname in portnames)
 					{
-						var portDesc = ports.FirstOrDefault(x => x.Contains(portname));
+						var portDesc = ports.FirstOrDefault(x => x.Contains("(" + portname + ")"));
 						if (portDesc != null)
 						{
 							foreach (SupportedDevice sd in supportedDevices)
@@ -91,7 +91,7 @@ namespace AvSerialComReader
 								{
 									ConnectedDevice cd = new ConnectedDevice
 									{
-										BaseDeviceType = BaseDeviceType.SerialPort,
+										BaseDeviceType = BaseDeviceType.avbdtSerialConnectedDevice,
 										ConnectedDeviceIdentifier = portname,
 										DeviceInterfaceType = sd.DeviceInterfaceType,
 										SupportedDeviceIdentifer = sd.DeviceIdentifer,
