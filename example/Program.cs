@@ -20,6 +20,7 @@ namespace Example
                 switch (args[0])
                 {
                     case "email": Email.Run(args); break;
+                    case "devices": Devices.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
