@@ -32,6 +32,7 @@ namespace Example
                     case "sms": Sms.Run(args); break;
                     case "pos-client": POSClient.Run(args); break;
                     case "addr": Addr.Run(args); break;
+                    case "devices": Devices.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
