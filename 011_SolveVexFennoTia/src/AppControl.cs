@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using MessagingClientManager;
+using static SolveVex.FennoTia.MessagingClientManager;
 using SolveVex.Common.XMLIniFileReader2;
 using DranezaDCO;
 using System.Collections.Specialized;
@@ -521,7 +521,7 @@ namespace SolveVex.FennoTia
 		
 		public string ParseException(Exception ex)
 		{
-			return ExceptionUtils.ParseException(ex);
+			return SolveVex.Common.Common_Class_Library2.ExceptionUtils.ParseException(ex);
 		}
 
 	}

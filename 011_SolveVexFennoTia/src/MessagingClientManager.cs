@@ -6,7 +6,7 @@ using System.Net.Sockets;
 using System.Net;
 using System.Runtime;
 using BiDirectionalConnection;
-using XMLIniFileReader2;
+using SolveVex.Common.XMLIniFileReader2;
 using Microsoft.VisualBasic;
 using System.Runtime.InteropServices;
 
@@ -158,69 +158,69 @@ namespace SolveVex.FennoTia
                     mobjAppControl.LogMessage(mstrEventLogSource, "Received a message of type '" + objDranezaMessage.MessageTypeName + "'", MessageType.mtDebug);
                     switch (objDranezaMessage.MessageType)
                     {
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetAddressAvailability:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amAvailabilityCheck:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetAvailability(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.MakeReservation:
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.MakeNonReservation:
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.MakeReservationCharge:
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.MakeNonReservationCharge:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservation:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservation:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2ReservationCharge:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationCharge:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.MakeReservation(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.EditReservation:
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.EditNonReservation:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservationUpdate:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationUpdate:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdateReservation(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.CancelReservation:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservationDelete:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.DeleteReservation(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.ConfirmReservation:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amConfirm:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.ConfirmReservation(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetReservationList:
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetNonReservationList:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetReservationList(objDranezaMessage.MessageBody, objDranezaMessage.MessageType == BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetNonReservationList));
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservationListRequestFromProfile:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationListRequestFromProfile:
+                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetReservationList(objDranezaMessage.MessageBody, objDranezaMessage.MessageType == BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationListRequestFromProfile));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetProfile:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amProfileRequest:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetProfile(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.SaveProfile:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amProfileUpdate:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.SaveProfile(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.UpdateProfileStatus:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amProfileSubscriptionRequest:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdateProfileStatus(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.RequestPasswordReminder:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amPasswordReminderRequest:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetPasswordReminder(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.UpdatePassword:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amPasswordUpdate:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdatePassword(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.MessageStatusUpdate:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amMessageStatusUpdate:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdateMessageStatus(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetBootstrapResponse:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2BootstrapRequest:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetBootStrapResponse(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetDailyAvailability:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2DailyAvailabilityCheck:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetDailyAvailability(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetSessionAvailability:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2SessionAvailabilityCheck:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetSessionAvailability(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetDailySessions:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2DailySessionsCheck:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetDailySessions(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetSession:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2SessionCheck:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetSession(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.GetForwardAvailability:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2ForwardAvailabilityCheck:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetForwardAvailability(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.RecordReservationPayment:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2RecordReservationPayment:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.RecordReservationPayment(objDranezaMessage.MessageBody));
                             break;
-                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.RecordPaymentToken:
+                        case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2RecordPaymentToken:
                             functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.RecordPaymentToken(objDranezaMessage.MessageBody));
                             break;
                         default:
@@ -248,7 +248,7 @@ namespace SolveVex.FennoTia
                     {
                         if (!mblnStopRequested)
                         {
-                            if (objSocket == null || !objSocket.Connected || objConnection == null || objConnection.State == ConnectionState.Stopped)
+                            if (objSocket == null || !objSocket.Connected || objConnection == null || objConnection.State == ConnectionState.csDead)
                             {
                                 mobjAppControl.LogMessage(mstrEventLogSource, "Connecting to Server.", MessageType.mtDebug);
                                 objSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
@@ -463,18 +463,18 @@ namespace SolveVex.FennoTia
 
                     switch (objCacheRes.ChargeDetails.PaymentBasis)
                     {
-                        case BrireTec.v2.SharedEnums.PaymentBasis.CASPaymentBooking:
+                        case BrireTec.v2.SharedEnums.PaymentBasis.pbCardAsSecurity:
                             functionReturnValue = PopulateChargeFromCASDetails((DranezaDCO.DCRemittance)functionReturnValue, objCacheRes);
                             break;
-                        case BrireTec.v2.SharedEnums.PaymentBasis.CORPaymentBooking:
-                        case BrireTec.v2.SharedEnums.PaymentBasis.CORPaymentConfirm:
+                        case BrireTec.v2.SharedEnums.PaymentBasis.pbUpfrontDeposit:
+                        case BrireTec.v2.SharedEnums.PaymentBasis.pbTicket:
                             if (objPreAuth is null) throw new ApplicationException("We were expecting preauthorisation details to be present as this reservation requires a payment. however none were foud");
                             if ((decimal)objPreAuth.Amount>0)
                             {
                                 functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, (DranezaDCO.DCRemittance)functionReturnValue);
                             }
                             break;
-                        case BrireTec.v2.SharedEnums.PaymentBasis.NONPaymentToken:
+                        case BrireTec.v2.SharedEnums.PaymentBasis.pbDeferred:
                             if (objPreAuth is object) 
                             { 
                                 if (((decimal)objPreAuth.Amount)>0 && (!string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentEngineToken) | !string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentMethodId)))
@@ -588,10 +588,10 @@ namespace SolveVex.FennoTia
                 objProps.EncryptedID = objCacheProfileSubReq.EncryptedProfileID;
                 switch (objCacheProfileSubReq.SubscriptionType)
                 {
-                    case BrireTec.v2.SharedEnums.SubscriptionTypeEnum.Unsubscribe:
+                    case BrireTec.v2.SharedEnums.SubscriptionTypeEnum.stUnsubscribeFromEmail:
                         objDCProfileStatus.Status = DranezaDCO.ProfileStatusEnum.pstUnsubscribe;
                         break;
-                    case BrireTec.v2.SharedEnums.SubscriptionTypeEnum.Subscribe:
+                    case BrireTec.v2.SharedEnums.SubscriptionTypeEnum.stSubscribeToEmail:
                         objDCProfileStatus.Status = DranezaDCO.ProfileStatusEnum.pstSubscribe;
                         break;
                 }

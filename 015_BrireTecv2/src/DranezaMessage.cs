@@ -41,7 +41,12 @@ namespace BrireTec.v2
             amv2SessionCheck = 205,
             amv2ForwardAvailabilityCheck = 206,
             amv2RecordReservationPayment = 207,
-            amv2RecordPaymentToken = 208
+            amv2RecordPaymentToken = 208,
+            amv2NonReservation = 209,
+            amv2ReservationCharge = 210,
+            amv2NonReservationCharge = 211,
+            amv2NonReservationUpdate = 212,
+            amv2NonReservationListRequestFromProfile = 213
         }
 
         public enum BrireTecVersions
