@@ -30,6 +30,8 @@ namespace Example
                     case "locator": Locator.Run(args); break;
                     case "payment": Payment.Run(args); break;
                     case "sms": Sms.Run(args); break;
+                    case "online": Online.Run(args); break;
+                    case "site-config": SiteConfig.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
