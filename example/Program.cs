@@ -33,6 +33,8 @@ namespace Example
                     case "pos-client": POSClient.Run(args); break;
                     case "addr": Addr.Run(args); break;
                     case "devices": Devices.Run(args); break;
+                    case "online": Online.Run(args); break;
+                    case "site-config": SiteConfig.Run(args); break;
                     default:
                         Console.WriteLine("unknown command: " + args[0]);
                         return 2;
