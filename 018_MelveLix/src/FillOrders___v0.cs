@@ -1,6 +1,7 @@
 namespace MelveLix
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using ADODB;
     using MelveLix;

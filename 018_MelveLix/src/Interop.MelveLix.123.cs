@@ -139,9 +139,9 @@ namespace MelveLix
         void Load([MarshalAs(UnmanagedType.BStr), In] string strID);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030034)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        LansaRen.VTPShapesClass get_Shapes();
+        MelveLix.VTPShapesClass get_Shapes();
         [DispId(0x68030034), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_Shapes([In, Out, MarshalAs(UnmanagedType.Interface)] ref LansaRen.VTPShapesClass p0);
+        void set_Shapes([In, Out, MarshalAs(UnmanagedType.Interface)] ref MelveLix.VTPShapesClass p0);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030042)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ResourceCardDisplay get_ReservationCardDisplayFormat();

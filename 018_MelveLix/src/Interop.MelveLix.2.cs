@@ -204,7 +204,7 @@ namespace MelveLix {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Keeps the garbage collector from running this object's finalizer again once Dispose
             // has done the cleanup.
             System.GC.SuppressFinalize(this);
@@ -323,7 +323,7 @@ namespace MelveLix {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Prevents a second finalizer run after Dispose.
             System.GC.SuppressFinalize(this);
         }
@@ -639,7 +639,7 @@ namespace MelveLix {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Stops a later finalizer run after Dispose.
             System.GC.SuppressFinalize(this);
         }
@@ -754,7 +754,7 @@ namespace MelveLix {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // Prevents the finalizer from running after Dispose.
             System.GC.SuppressFinalize(this);
         }
@@ -936,7 +936,7 @@ namespace MelveLix {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.ReleaseEventSinks();
             // No finalizer run after Dispose.
             System.GC.SuppressFinalize(this);
         }

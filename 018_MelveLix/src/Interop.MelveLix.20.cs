@@ -2,9 +2,7 @@ namespace MelveLix {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using ADODB;
-    using KBLLib;
     using stdole;
-    using DranezaCOM;
     
     
     [GuidAttribute("179CC4CC-7519-43F4-A786-EB5658F45F3B")]

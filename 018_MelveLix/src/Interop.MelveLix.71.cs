@@ -11,7 +11,7 @@ namespace MelveLix
     /// still compile.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10), Guid("87395822-B47E-4667-A3D2-602C72BBEBF2")]
-    public interface Resources : IEnumerable
+    public interface Resources___v4 : IEnumerable
     {
         /// <summary>
         /// The resource is passed by reference, so the variable the caller holds may be replaced by

@@ -9,7 +9,7 @@ namespace MelveLix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("CA43C23E-4969-4EBE-BF5F-B103B605C783")]
-    [System.Runtime.InteropServices.DefaultMemberAttribute("OBMFigures")]
+    [System.Reflection.DefaultMemberAttribute("OBMFigures")]
     public interface Session___v1 {
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace MelveLix {
             // Accessor DispIds must equal the property's DispId. One mismatched number splits the
             // property in two for late-bound callers.
             [System.Runtime.InteropServices.DispIdAttribute(1745027135)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -34,7 +34,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
         MelveLix.Resource Restaurant {
             [System.Runtime.InteropServices.DispIdAttribute(1745027134)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -42,7 +42,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
         MelveLix.TableLayouts ApplicableTableLayouts {
             [System.Runtime.InteropServices.DispIdAttribute(1745027133)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -50,7 +50,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
         MelveLix.TurnAroundTemplates ApplicableTurnAroundTemplates {
             [System.Runtime.InteropServices.DispIdAttribute(1745027132)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -60,7 +60,7 @@ namespace MelveLix {
         /// by reference. Both methods must keep the same DispId to stay one COM property.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.Allocations get_Allocations();
         
@@ -69,13 +69,13 @@ namespace MelveLix {
         /// variable. Pass a local you can afford to see changed.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027131)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_Allocations([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Allocations p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
         MelveLix.DinnerInclusiveItems DinnerInclusiveItems {
             [System.Runtime.InteropServices.DispIdAttribute(1745027130)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -83,7 +83,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
         MelveLix.TurnAroundTimes TurnAroundTimes {
             [System.Runtime.InteropServices.DispIdAttribute(1745027129)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -91,7 +91,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
         MelveLix.Tables Tables {
             [System.Runtime.InteropServices.DispIdAttribute(1745027128)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -100,7 +100,7 @@ namespace MelveLix {
         /// Same get_/set_ split as Allocations, for the same reason. Both halves share one DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SessionChannels get_Channels();
         
@@ -108,27 +108,27 @@ namespace MelveLix {
         /// In/Out by reference: the variable passed may come back pointing at a different object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027127)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_Channels([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.SessionChannels p0);
         
         /// <summary>
         /// The state type comes from DorteTo. This interface only moves the value across.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         DorteTo.DatabaseItemStateEnum get_State();
         
         /// <summary>
         /// The enum travels by reference, so the caller's variable can be overwritten on return.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027124)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_State([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref DorteTo.DatabaseItemStateEnum p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
         MelveLix.SessionStatistics Statistics {
             [System.Runtime.InteropServices.DispIdAttribute(1745027123)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -141,10 +141,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
         short TimeSlotNonResidentReservationLimit {
             [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027121)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -155,10 +155,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
         short TimeSlotReservationLimit {
             [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027120)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -170,10 +170,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
         short TimeSlotMaxParties {
             [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027119)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -181,10 +181,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
         short TimeSlotMaxCovers {
             [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027118)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -196,10 +196,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
         short SessionTypeID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027117)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -207,10 +207,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
         short NonResidentReservationLimit {
             [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027116)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -218,10 +218,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
         short ReservationLimit {
             [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027115)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -229,10 +229,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
         short MaxParties {
             [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027114)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -240,10 +240,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
         short MaxCovers {
             [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -254,10 +254,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
         short Interval {
             [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -269,10 +269,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
         System.DateTime Start {
             [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -284,10 +284,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
         System.DateTime PredictedArrivalsFinish {
             [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027110)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -298,10 +298,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
         System.DateTime Finish {
             [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027109)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -312,11 +312,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
         string Name {
             [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -325,11 +325,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
         string RestaurantID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027107)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -341,7 +341,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
         string Key {
             [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -349,7 +349,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
         string ID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027105)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -358,28 +358,28 @@ namespace MelveLix {
         /// Get/set method pair sharing one DispId because the setter is by reference.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.Sittings get_Sittings();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_Sittings([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Sittings p0);
         
         /// <summary>
         /// No arguments and no return. Any failure surfaces as a COMException thrown from the call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809411)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Validate();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
         short SessionOrdinal {
             [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027103)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -387,11 +387,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
         string DutyManager {
             [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -400,10 +400,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
         bool AdHoc {
             [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -411,27 +411,27 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
         System.DateTime SessionDate {
             [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.TimeSlotNotes get_TimeSlotNotes();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_TimeSlotNotes([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.TimeSlotNotes p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
         MelveLix.Reservations Reservations {
             [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -439,7 +439,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
         MelveLix.TimeSlots TimeSlots {
             [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -449,17 +449,17 @@ namespace MelveLix {
         /// returned value. Pass a copy if the original must survive.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809415)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.DateTime GetDiscreteTime([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteCurrentDateTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
         string TurnAroundTemplateID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -468,11 +468,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
         string LayoutID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -481,7 +481,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
         bool SessionIsActive {
             [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
@@ -492,7 +492,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
         string ToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -503,7 +503,7 @@ namespace MelveLix {
         /// on every call. The reservation argument is Optional and passed in and out.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.OBMFigures get_OBMFigures([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Reservation objIgnoreThisReservation, [System.Runtime.InteropServices.In()] bool blnForceRefresh = true);
         
@@ -511,7 +511,7 @@ namespace MelveLix {
         /// Takes nothing and returns nothing. Errors come back as COMException.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809420)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Terminate();
         
         /// <summary>
@@ -519,12 +519,12 @@ namespace MelveLix {
         /// callee.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_SeatingMatchInfo([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809421)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AlignStartAndFinishDates();
         
         /// <summary>
@@ -533,21 +533,21 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         bool FinishIsPlusOne {
             [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         bool PredictedArrivalsFinishIsPlusOne {
             [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         string StartToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -555,7 +555,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
         string FinishToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -563,7 +563,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         string PredictedArrivalsFinishToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -573,11 +573,11 @@ namespace MelveLix {
         /// mode so their answers can be asked about the same case.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ImpossibleToBookForBasicReasons([System.Runtime.InteropServices.In()] MelveLix.SessionMode smValue);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ImpossibleToBookForNonResidentReasons([System.Runtime.InteropServices.In()] MelveLix.SessionMode smValue);
         
         /// <summary>
@@ -585,7 +585,7 @@ namespace MelveLix {
         /// type before casting.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object get_ImpossibleToBookErrorDescription([System.Runtime.InteropServices.In()] MelveLix.SessionMode smValue);
         
@@ -593,14 +593,14 @@ namespace MelveLix {
         /// The argument is by value, so dteBasedOn is left untouched.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.DateTime get_DefaultBookingTime([System.Runtime.InteropServices.In()] System.DateTime dteBasedOn);
         
         /// <summary>
         /// objOBMStatus is In/Out. The method reports through it, not through a return value.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809423)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CalculateEndOfSessionOBMStatus([System.Runtime.InteropServices.In()] System.DateTime dteProposedDate, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.OBMStatus objOBMStatus);
         
         /// <summary>
@@ -608,17 +608,17 @@ namespace MelveLix {
         /// argument.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809424)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CalculateEndOfArrivalsOBMStatus([System.Runtime.InteropServices.In()] System.DateTime dteProposedDate, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.OBMStatus objOBMStatus);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809449)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool PastEndOfArrivals([System.Runtime.InteropServices.In()] System.DateTime dteDateTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027178)]
         MelveLix.NextAvailableTables NextAvailableTables {
             [System.Runtime.InteropServices.DispIdAttribute(1745027178)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -626,7 +626,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027193)]
         MelveLix.TableAreas TableAreas {
             [System.Runtime.InteropServices.DispIdAttribute(1745027193)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -636,30 +636,30 @@ namespace MelveLix {
         /// parameters and have their own DispIds.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027180)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_NewSeatingMatchInfo([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027207)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.TableLayout get_TableLayout();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027207)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_TableLayout([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.TableLayout p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027208)]
         bool HasTables {
             [System.Runtime.InteropServices.DispIdAttribute(1745027208)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027226)]
         MelveLix.InclusiveResidentItems InclusiveResidentItems {
             [System.Runtime.InteropServices.DispIdAttribute(1745027226)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -667,7 +667,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027225)]
         MelveLix.InHouseGuests InHouseGuests {
             [System.Runtime.InteropServices.DispIdAttribute(1745027225)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -677,12 +677,12 @@ namespace MelveLix {
         /// different DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027220)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.OBMFigures get_DetailedOBMFigures([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Reservation objIgnoreThisReservation, [System.Runtime.InteropServices.In()] bool blnForceRefresh = true);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809528)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Live();
         
         /// <summary>
@@ -690,7 +690,7 @@ namespace MelveLix {
         /// property.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809558)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.TimeSlots CloneTimeSlots();
         
@@ -699,7 +699,7 @@ namespace MelveLix {
         /// DispId. Keep the two DispIds equal, and leave both methods in their slots.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027302)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SessionNotes get_SessionNotes();
         
@@ -708,11 +708,11 @@ namespace MelveLix {
         /// leave the pair as written.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027329)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_TemplateTimeSlotBlocks([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.TemplateTSBlocks p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027329)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.TemplateTSBlocks get_TemplateTimeSlotBlocks();
         
@@ -722,10 +722,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027328)]
         short AllocationOverlapMins {
             [System.Runtime.InteropServices.DispIdAttribute(1745027328)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027328)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -733,10 +733,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027324)]
         short MaxSinglePartySize {
             [System.Runtime.InteropServices.DispIdAttribute(1745027324)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027324)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -745,43 +745,43 @@ namespace MelveLix {
         /// Unlike Validate, this takes a SessionMode.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809605)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ValidateEx([System.Runtime.InteropServices.In()] MelveLix.SessionMode smValue);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027306)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_SeatingMatchSummary([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027354)]
         bool TentativeMode {
             [System.Runtime.InteropServices.DispIdAttribute(1745027354)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027354)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027358)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.EmailTemplate get_ConfirmationEmailTemplate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027357)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.EmailTemplate get_ReConfirmationEmailTemplate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027356)]
         string ConfirmEmailTemplateID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027356)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027356)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -790,30 +790,30 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027355)]
         string ReConfirmEmailTemplateID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027355)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027355)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027380)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_Smoking();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027380)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_Smoking([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027381)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_RequiresRefresh();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027381)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_RequiresRefresh([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
         
         /// <summary>
@@ -823,11 +823,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027410)]
         object DepositThreshold {
             [System.Runtime.InteropServices.DispIdAttribute(1745027410)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027410)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -836,7 +836,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027409)]
         string TableLayoutToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745027409)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -844,24 +844,24 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027408)]
         string TurnAroundTimesToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745027408)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027384)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.EmailTemplate get_DepositReceipt([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027383)]
         string DepositReceiptID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027383)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027383)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -871,28 +871,28 @@ namespace MelveLix {
         /// Short result. ReservationTime is by reference and may be altered.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027382)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         short get_ResolvedDepositThreshold([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         /// <summary>
         /// Both arguments are by value, and the cover count must fit in Int16.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809721)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool SessionDepositDetection([System.Runtime.InteropServices.In()] short intTotalCovers, [System.Runtime.InteropServices.In()] System.DateTime ReservationTime);
         
         /// <summary>
         /// Returns the MelveLix.Session type rather than this interface type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809760)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.Session Clone();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027514)]
         MelveLix.PartyLimits PartyLimits {
             [System.Runtime.InteropServices.DispIdAttribute(1745027514)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -900,22 +900,22 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027510)]
         string PartyLimitTemplateID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027510)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027510)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027515)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_RequiresVTPReload();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027515)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_RequiresVTPReload([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
         
         /// <summary>
@@ -925,11 +925,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027542)]
         object PreSessionBookingCutOffMinutes {
             [System.Runtime.InteropServices.DispIdAttribute(1745027542)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027542)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -940,7 +940,7 @@ namespace MelveLix {
         /// own DispId, so it is not an overload of that call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027548)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_NewSeatingMatchInfoEx([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation, [System.Runtime.InteropServices.In()] bool blnIgnoreServingAreaScoring);
         
@@ -948,13 +948,13 @@ namespace MelveLix {
         /// The setter paired with get_SessionNotes, sharing its DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027302)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_SessionNotes([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.SessionNotes p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027551)]
         MelveLix.MealStatuses MealStatuses {
             [System.Runtime.InteropServices.DispIdAttribute(1745027551)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -962,7 +962,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027550)]
         MelveLix.SeatedTables SeatedTables {
             [System.Runtime.InteropServices.DispIdAttribute(1745027550)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -970,7 +970,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027549)]
         MelveLix.ReservationBills ReservationBills {
             [System.Runtime.InteropServices.DispIdAttribute(1745027549)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -983,11 +983,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938978)]
         ADODB.Recordset TurnAroundTimesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938978)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938978)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -996,11 +996,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938979)]
         ADODB.Recordset SittingTurnaroundTimesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938979)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938979)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1009,11 +1009,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938980)]
         ADODB.Recordset TableLayoutRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938980)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938980)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1022,11 +1022,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938981)]
         ADODB.Recordset ServingAreasRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938981)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938981)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1035,11 +1035,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938982)]
         ADODB.Recordset TablesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938982)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938982)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1048,11 +1048,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938983)]
         ADODB.Recordset ComponentTablesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938983)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938983)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1061,11 +1061,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938984)]
         ADODB.Recordset FillOrdersRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938984)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938984)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1074,11 +1074,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938985)]
         ADODB.Recordset TableAreasRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938985)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938985)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1087,11 +1087,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938986)]
         ADODB.Recordset TimeSlotNotesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938986)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938986)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1100,11 +1100,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938987)]
         ADODB.Recordset ReservationsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938987)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938987)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1113,11 +1113,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938988)]
         ADODB.Recordset InclusiveResidentItemsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938988)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938988)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1126,11 +1126,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938989)]
         ADODB.Recordset SessionNotesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938989)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938989)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1139,11 +1139,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938990)]
         ADODB.Recordset PartyLimitsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938990)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938990)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1152,11 +1152,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938991)]
         ADODB.Recordset SittingPartyLimitsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938991)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938991)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1165,11 +1165,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938992)]
         ADODB.Recordset SeatedTablesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938992)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938992)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1178,11 +1178,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073938993)]
         ADODB.Recordset ReservationBillsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073938993)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938993)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1193,11 +1193,11 @@ namespace MelveLix {
         /// reference.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027580)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_SessionSittingRS([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref ADODB.Recordset p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027580)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         ADODB.Recordset get_SessionSittingRS();
         
@@ -1205,16 +1205,16 @@ namespace MelveLix {
         /// The date is by reference and can come back changed.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027579)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.TurnAroundTimes get_ResolvedTurnAroundTimes([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteDateTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027552)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_ForcedTerminate();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027552)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_ForcedTerminate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
         
         /// <summary>
@@ -1222,7 +1222,7 @@ namespace MelveLix {
         /// first.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809874)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SessionAvailabilityItems GetSessionAvailability([System.Runtime.InteropServices.In()] short intCovers, [System.Runtime.InteropServices.In()] short intNonResidents, [System.Runtime.InteropServices.In()] System.DateTime dtePredictedArrival);
         
@@ -1231,12 +1231,12 @@ namespace MelveLix {
         /// is a BSTR.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809923)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetTableStatusMessage([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string strReservationID, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.SeatingMatch objSeatingMatch);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027603)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_TurnAroundTemplateIDInUse([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In()] string strTurnaroundTemplateID);
         
         /// <summary>
@@ -1244,14 +1244,14 @@ namespace MelveLix {
         /// time.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809971)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SessionAvailabilityItems GetSessionAvailabilityEx([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Reservation objReservation);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027700)]
         MelveLix.SessionCmpItems Comparisons {
             [System.Runtime.InteropServices.DispIdAttribute(1745027700)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -1259,10 +1259,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027732)]
         short PreOrdersThresholdCovers {
             [System.Runtime.InteropServices.DispIdAttribute(1745027732)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027732)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -1273,10 +1273,10 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027731)]
         int PreOrdersDueDays {
             [System.Runtime.InteropServices.DispIdAttribute(1745027731)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027731)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -1284,20 +1284,20 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027730)]
         int DepositDueDays {
             [System.Runtime.InteropServices.DispIdAttribute(1745027730)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027730)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810022)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Active();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027703)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.ResolvedTimeFrameValues get_ResolvedValues([System.Runtime.InteropServices.In()] System.DateTime dteRelativeTo);
         
@@ -1306,39 +1306,39 @@ namespace MelveLix {
         /// separate from those outputs.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027702)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.DateTime get_VacateTime([System.Runtime.InteropServices.In()] System.DateTime dtePredictedArrival, [System.Runtime.InteropServices.In()] short intTotalCovers, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Tables objSelectedTables, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.SeatingMatchInfo objSeatingMatchInfo);
         
         /// <summary>
         /// Same parameters as get_VacateTime, but it returns a bool.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027701)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_LimitedAvailability([System.Runtime.InteropServices.In()] System.DateTime dtePredictedArrival, [System.Runtime.InteropServices.In()] short intTotalCovers, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Tables objSelectedTables, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.SeatingMatchInfo objSeatingMatchInfo);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027774)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool get_HasMaxSinglePartySizeCheck();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027774)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_HasMaxSinglePartySizeCheck([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1073939206)]
         ADODB.Recordset OtherReferencesRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073939206)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073939206)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810086)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.TableScoringElements GetTableScoringElements();
         
@@ -1347,21 +1347,21 @@ namespace MelveLix {
         /// so a passed variable may change. The result is an Int32.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810140)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int GetTurnaroundDifference([System.Runtime.InteropServices.In()] System.DateTime dtePredictedArrival, [System.Runtime.InteropServices.In()] short intTotalCovers, [System.Runtime.InteropServices.In()] System.DateTime dteVacateTime, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(MelveLix.BlockType.btNoBlock)] ref MelveLix.BlockType btBlockType);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810195)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.Tables VacantTables();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027948)]
         System.DateTime NextSessionStartTime {
             [System.Runtime.InteropServices.DispIdAttribute(1745027948)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027948)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -1369,11 +1369,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073939377)]
         ADODB.Recordset SessionContextsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073939377)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073939377)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1382,11 +1382,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073939378)]
         ADODB.Recordset SittingContextsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073939378)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073939378)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1395,11 +1395,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073939379)]
         ADODB.Recordset TableContextsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073939379)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073939379)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1408,7 +1408,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745028010)]
         MelveLix.TurnAroundTimes LocallyResolvedTurnAroundTimes {
             [System.Runtime.InteropServices.DispIdAttribute(1745028010)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -1416,20 +1416,20 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745028009)]
         MelveLix.PartyLimits LocallyResolvedPartyLimits {
             [System.Runtime.InteropServices.DispIdAttribute(1745028009)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028008)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.PartyLimits get_ResolvedPartyLimits([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteDateTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028004)]
         string MaxSinglePartySizeToString {
             [System.Runtime.InteropServices.DispIdAttribute(1745028004)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -1440,11 +1440,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027967)]
         object RollingCutOffMins {
             [System.Runtime.InteropServices.DispIdAttribute(1745027967)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027967)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -1457,11 +1457,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027966)]
         object MaxPartySize {
             [System.Runtime.InteropServices.DispIdAttribute(1745027966)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027966)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -1474,11 +1474,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027965)]
         object PredictedArrivalStart {
             [System.Runtime.InteropServices.DispIdAttribute(1745027965)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027965)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -1487,7 +1487,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027964)]
         MelveLix.Sessions TemporaryCollection {
             [System.Runtime.InteropServices.DispIdAttribute(1745027964)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -1495,7 +1495,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027963)]
         MelveLix.Overriders Overriders {
             [System.Runtime.InteropServices.DispIdAttribute(1745027963)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -1505,22 +1505,22 @@ namespace MelveLix {
         /// reference in the three that take one.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810308)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix._IOverrider GetEnabledOverrider([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix._IContext objIContext);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810309)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix._IOverrider GetOverrider([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix._IContext objIContext);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810310)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix._IOverrider AssertOverrider([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix._IContext objIContext);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810311)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix._IOverrider CreateOverrider();
         
@@ -1529,11 +1529,11 @@ namespace MelveLix {
         /// against tfpValue is not done here.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810316)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ITimeFrameProperties_SetProperty([System.Runtime.InteropServices.In()] MelveLix.TimeFramePropertyEnum tfpValue, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.In()] object Value);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810317)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object ITimeFrameProperties_GetProperty([System.Runtime.InteropServices.In()] MelveLix.TimeFramePropertyEnum tfpValue);
         
@@ -1542,22 +1542,22 @@ namespace MelveLix {
         /// marshaler.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810318)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool DateIsPlusOne([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.In()] object vntDate);
         
         /// <summary>
         /// The template goes by reference and may be replaced on return.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810319)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ApplyTemplate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Session objTemplate);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810320)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CalculateStartOfArrivalsOBMStatus([System.Runtime.InteropServices.In()] System.DateTime dteProposedDate, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.OBMStatus objOBMStatus);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810321)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool BeforeStartOfArrivals([System.Runtime.InteropServices.In()] System.DateTime dteDateTime);
         
         /// <summary>
@@ -1566,7 +1566,7 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027954)]
         object ResolvedPredictedArrivalsFinish {
             [System.Runtime.InteropServices.DispIdAttribute(1745027954)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
         }
@@ -1574,23 +1574,23 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027953)]
         object ResolvedPredictedArrivalStart {
             [System.Runtime.InteropServices.DispIdAttribute(1745027953)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810322)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool WithinNormalBookingTimeRange([System.Runtime.InteropServices.In()] System.DateTime dteValue);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027952)]
         object TemplateSessionID {
             [System.Runtime.InteropServices.DispIdAttribute(1745027952)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027952)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -1599,25 +1599,25 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745027951)]
         bool LockedToSchema {
             [System.Runtime.InteropServices.DispIdAttribute(1745027951)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1610810323)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void UnlockFromSchema();
         
         /// <summary>
         /// Reference to the template is In/Out, as with ApplyTemplate.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810324)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LockToSchema([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Session objTemplate);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028053)]
         MelveLix.BookingContexts DisabledContexts {
             [System.Runtime.InteropServices.DispIdAttribute(1745028053)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -1625,11 +1625,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1073939482)]
         ADODB.Recordset TimeSlotBlockContextsRS {
             [System.Runtime.InteropServices.DispIdAttribute(1073939482)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073939482)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             set;
@@ -1640,34 +1640,34 @@ namespace MelveLix {
         /// return.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810405)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool OBMRowVersionMatch([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Session oSession);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028149)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_NewSeatingMatchInfoEx2([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation, [System.Runtime.InteropServices.In()] bool blnIgnoreServingAreaScoring, [System.Runtime.InteropServices.In()] bool blnWebReservation);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028196)]
         int OBMRowVersion {
             [System.Runtime.InteropServices.DispIdAttribute(1745028196)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028208)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.EmailTemplate get_SMSPagingMessageTemplate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028207)]
         string SMSPagingMessageTemplateID {
             [System.Runtime.InteropServices.DispIdAttribute(1745028207)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745028207)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -1677,7 +1677,7 @@ namespace MelveLix {
         /// Adds blnOnlyUseIntegralTables after the Ex2 parameters. It has its own DispId.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745028209)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_NewSeatingMatchInfoEx3([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation, [System.Runtime.InteropServices.In()] bool blnIgnoreServingAreaScoring, [System.Runtime.InteropServices.In()] bool blnWebReservation, [System.Runtime.InteropServices.In()] bool blnOnlyUseIntegralTables);
         
@@ -1686,7 +1686,7 @@ namespace MelveLix {
         /// current time. Pass the real time explicitly when one is meant.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610810563)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AssertAllocationValues([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.Reservation objProposedReservation, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.CompilerServices.DateTimeConstantAttribute(599264352000000000)] System.DateTime dteNow);
         
         /// <summary>
@@ -1694,18 +1694,18 @@ namespace MelveLix {
         /// boolean flags.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745028292)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         MelveLix.SeatingMatchInfo get_NewSeatingMatchInfoEx4([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime dteReservationStart, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objReservation, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref MelveLix.NewSeatingMatchPms objPms);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028300)]
         string PaymentBasisID {
             [System.Runtime.InteropServices.DispIdAttribute(1745028300)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745028300)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -1719,11 +1719,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745028299)]
         decimal ChargeAmount {
             [System.Runtime.InteropServices.DispIdAttribute(1745028299)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Currency)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745028299)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Currency)]
             set;
@@ -1732,11 +1732,11 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745028298)]
         string ChargeDescription {
             [System.Runtime.InteropServices.DispIdAttribute(1745028298)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745028298)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -1745,23 +1745,23 @@ namespace MelveLix {
         [System.Runtime.InteropServices.DispIdAttribute(1745028297)]
         string ChargeBasisID {
             [System.Runtime.InteropServices.DispIdAttribute(1745028297)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745028297)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028296)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_ResolvedPaymentBasisID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028295)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_ResolvedChargeBasisID([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
@@ -1770,12 +1770,12 @@ namespace MelveLix {
         /// by reference.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745028294)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Currency)]
         decimal get_ResolvedChargeAmount([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745028293)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_ResolvedChargeDescription([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref System.DateTime ReservationTime);
     }

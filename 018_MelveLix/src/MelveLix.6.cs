@@ -5,7 +5,6 @@ namespace MelveLix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    using kbCommon.Lb2;
     using ADODB;
 
     /// <summary>

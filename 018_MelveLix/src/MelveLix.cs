@@ -194,7 +194,7 @@ namespace MelveLix {
         /// Runs the finalizer's cleanup now, then tells the GC not to run it a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -373,7 +373,7 @@ namespace MelveLix {
         /// Runs the finalizer's cleanup directly, then suppresses the GC's own call to it.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -607,7 +607,7 @@ namespace MelveLix {
         /// Runs the finalizer's cleanup once now and keeps the GC from repeating it.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -838,7 +838,7 @@ namespace MelveLix {
         /// Runs the finalizer's cleanup directly and suppresses the GC's later call.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            ReleaseEventSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -5,7 +5,6 @@ namespace MelveLix {
     using System.Runtime.InteropServices.ComTypes;
     using System.Windows.Forms;
     using ADODB;
-    using DranezaDorteTo;
     using stdole;
     using VBA;
     

@@ -101,7 +101,7 @@ namespace MelveLix
         bool SaveEx([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [In()] bool blnMustAllocateTable = false);
         
         [DispId(1745027099)]
-        LansaRen.v27.Session LastUsedSession
+        MelveLix.Session LastUsedSession
         {
             [DispId(1745027099)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -112,12 +112,12 @@ namespace MelveLix
         [DispId(1610809372)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.VariantBool)]
-        bool SaveExNew([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [DefaultParameterValue(false)] [In()][Optional()] bool blnMustAllocateTable, [In()][MarshalAs(UnmanagedType.Interface)] [Optional()] [IDispatchConstant()] LansaRen.v27.Session oSession);
+        bool SaveExNew([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [DefaultParameterValue(false)] [In()][Optional()] bool blnMustAllocateTable, [In()][MarshalAs(UnmanagedType.Interface)] [Optional()] [IDispatchConstant()] MelveLix.Session oSession);
         
         [DispId(1610809373)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.VariantBool)]
-        bool SaveEx3([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [DefaultParameterValue(false)] [In()][Optional()] bool blnMustAllocateTable, [In()][MarshalAs(UnmanagedType.Interface)] [Optional()] [IDispatchConstant()] LansaRen.v27.Session oSession, [In()] bool blnOnlyUseIntegralTables = false);
+        bool SaveEx3([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [DefaultParameterValue(false)] [In()][Optional()] bool blnMustAllocateTable, [In()][MarshalAs(UnmanagedType.Interface)] [Optional()] [IDispatchConstant()] MelveLix.Session oSession, [In()] bool blnOnlyUseIntegralTables = false);
         
         [DispId(1610809376)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -132,7 +132,7 @@ namespace MelveLix
         [DispId(1610809381)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.VariantBool)]
-        bool SaveEx4([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [DefaultParameterValue(false)] [In()][Optional()] bool blnMustAllocateTable, [In()][MarshalAs(UnmanagedType.Interface)] [Optional()] [IDispatchConstant()] LansaRen.v27.Session oSession, [In()] [DefaultParameterValue(false)] [Optional()] bool blnOnlyUseIntegralTables, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile Agent);
+        bool SaveEx4([In()][MarshalAs(UnmanagedType.Interface)] [Out()] ref Reservation objReservation, [In()] bool blnForceThrough, [In()] bool blnIgnoreOtherReferences, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile objProfile, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn, [DefaultParameterValue(false)] [In()][Optional()] bool blnMustAllocateTable, [In()][MarshalAs(UnmanagedType.Interface)] [Optional()] [IDispatchConstant()] MelveLix.Session oSession, [In()] [DefaultParameterValue(false)] [Optional()] bool blnOnlyUseIntegralTables, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Profile Agent);
         
         [DispId(1610809385)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -149,11 +149,11 @@ namespace MelveLix
         
         [DispId(1610809400)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void ReAllocate([In()][Out()] [MarshalAs(UnmanagedType.Interface)] ref LansaRen.v27.Session objSession, [In()][Out()] [MarshalAs(UnmanagedType.Interface)] ref ReservationReAllocations objReAllocations, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn);
+        void ReAllocate([In()][Out()] [MarshalAs(UnmanagedType.Interface)] ref MelveLix.Session objSession, [In()][Out()] [MarshalAs(UnmanagedType.Interface)] ref ReservationReAllocations objReAllocations, [In()][MarshalAs(UnmanagedType.Interface)] [Out()][Optional()] ref Connection objConn);
 
         
         [DispId(1745027129)]
-        LansaRen.v27.ResvnEngSaveResponse SaveResponse
+        MelveLix.ResvnEngSaveResponse SaveResponse
         {
             [DispId(1745027129)]
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -1292,7 +1292,7 @@ namespace MelveLix {
         /// </summary>
         [DispId(1610810140)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        int GetTurnaroundDifference([In] System.DateTime dtePredictedArrival, [In] short intTotalCovers, [In] System.DateTime dteVacateTime, [In, Out, Optional, DefaultParameterValue(LansaRen.BlockType.btNoBlock)] ref LansaRen.BlockType btBlockType);
+        int GetTurnaroundDifference([In] System.DateTime dtePredictedArrival, [In] short intTotalCovers, [In] System.DateTime dteVacateTime, [In, Out, Optional, DefaultParameterValue(MelveLix.BlockType.btNoBlock)] ref MelveLix.BlockType btBlockType);
         
         [DispId(1610810195)]
         [return: MarshalAs(UnmanagedType.Interface)]

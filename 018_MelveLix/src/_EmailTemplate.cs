@@ -121,12 +121,12 @@ public interface _EmailTemplate
 	[DispId(1745027098)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[SpecialName]
-	DorteTo.DocumentType get_DocumentType();
+	MelveLix.DocumentType get_DocumentType();
 
 	[DispId(1745027098)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[SpecialName]
-	void set_DocumentType([In][Out] ref DorteTo.DocumentType p0);
+	void set_DocumentType([In][Out] ref MelveLix.DocumentType p0);
 
 	/// <summary>
 	/// MessageBody2 has its own DispId and is a separate property from MessageBody; setting one

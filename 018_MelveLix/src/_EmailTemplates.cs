@@ -36,5 +36,5 @@ public interface _EmailTemplates : IEnumerable
 	/// </summary>
 	[DispId(1610809354)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
-	void LoadEx([In][MarshalAs(UnmanagedType.BStr)] string strResourceID, [In][Out] ref DorteTo.DocumentType DocumentType);
+	void LoadEx([In][MarshalAs(UnmanagedType.BStr)] string strResourceID, [In][Out] ref MelveLix.DocumentType DocumentType);
 }
