@@ -186,5 +186,197 @@ namespace MelveLix
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(0x60030039), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern string MatchDescription2([In] SeatingStatus stSeatingStatus);
+        [DispIdAttribute(1745027109)]
+        public virtual extern bool Virtual
+        {
+            // Set by blnVirtualAllocation in BuildAllocation, which defaults to false.
+            [DispIdAttribute(1745027109)]
+            get;
+            [DispIdAttribute(1745027109)]
+            [param: In()]
+            set;
+        }
+        [DispIdAttribute(1745027072)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToString
+        {
+            // The text is built by the component and handed back as a BSTR.
+            [DispIdAttribute(1745027072)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispIdAttribute(1745027079)]
+        public virtual extern DorteTo.DatabaseItemStateEnum State
+        {
+            // The enum crosses the boundary as its underlying integer. A value the component does
+            // not define is passed through without a check here.
+            [DispIdAttribute(1745027079)]
+            get;
+            [DispIdAttribute(1745027079)]
+            [param: In()]
+            set;
+        }
+        [DispIdAttribute(1745027083)]
+        public virtual extern System.DateTime StartTime
+        {
+            // Each accessor repeats its property's DispId. Late-bound callers go through
+            // IDispatch, which finds a member by this number and not by name. So if the accessor
+            // and property ids differ, or an id is renumbered, calls reach the wrong member or
+            // fail.
+            [DispIdAttribute(1745027083)]
+            get;
+            // [In] marks the value as one-way, caller to component. DateTime crosses COM as an OLE
+            // DATE, so only values that DATE can represent round-trip unchanged.
+            [DispIdAttribute(1745027083)]
+            [param: In()]
+            set;
+        }
+        [DispIdAttribute(1745027131)]
+        public virtual extern int StartInSeconds
+        {
+            // Returned as a 32-bit int, the same width as FinishInSeconds.
+            [DispIdAttribute(1745027131)]
+            get;
+        }
+        [DispIdAttribute(1745027122)]
+        public virtual extern System.DateTime Start
+        {
+            // Start has no setter, unlike StartTime, so only StartTime can be assigned through
+            // this interface.
+            [DispIdAttribute(1745027122)]
+            get;
+        }
+        [DispIdAttribute(1745027076)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ParentTableID
+        {
+            // ParentTableID is stored as given. BuildAllocation sets it through the optional
+            // strParentTableID argument.
+            [DispIdAttribute(1745027076)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispIdAttribute(1745027076)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispIdAttribute(1745027075)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ParentGroupName
+        {
+            // BuildAllocation sets this through strParentGroupName, which defaults to an empty
+            // string when omitted.
+            [DispIdAttribute(1745027075)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispIdAttribute(1745027075)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispIdAttribute(1745027119)]
+        public virtual extern bool LateShow
+        {
+            // Read-only flag computed by the component.
+            [DispIdAttribute(1745027119)]
+            get;
+        }
+        [DispIdAttribute(1745027078)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string Key
+        {
+            // Getter and setter both marshal as a BSTR. If these attributes are dropped from one
+            // side only, the two directions no longer use the same string layout.
+            [DispIdAttribute(1745027078)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            // A managed null is passed as a null BSTR, which is not the same as an empty string,
+            // so the component may treat the two differently.
+            [DispIdAttribute(1745027078)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispIdAttribute(1745027077)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ID
+        {
+            // ID uses the same BSTR marshalling as Key. Each property keeps its own DispId, so the
+            // two cannot be swapped by name alone.
+            [DispIdAttribute(1745027077)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispIdAttribute(1745027077)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispIdAttribute(1745027118)]
+        public virtual extern bool HasConflict
+        {
+            // Getter only, so callers cannot clear a conflict through this interface. The value
+            // comes from the component.
+            [DispIdAttribute(1745027118)]
+            get;
+        }
+        [DispIdAttribute(1745027117)]
+        public virtual extern bool HasCapacityWarning
+        {
+            // Read-only in the same way as HasConflict.
+            [DispIdAttribute(1745027117)]
+            get;
+        }
+        [DispIdAttribute(1745027130)]
+        public virtual extern int FinishInSeconds
+        {
+            // FinishInSeconds has no setter; StartInSeconds and FinishInSeconds both come only
+            // from the component.
+            [DispIdAttribute(1745027130)]
+            get;
+        }
+        [DispIdAttribute(1745027121)]
+        public virtual extern System.DateTime Finish
+        {
+            // Finish is read-only in the same way; EndTime is the assignable end time.
+            [DispIdAttribute(1745027121)]
+            get;
+        }
+        [DispIdAttribute(1745027082)]
+        public virtual extern System.DateTime EndTime
+        {
+            // EndTime uses the same DispId scheme as StartTime. This interface has no rule that
+            // EndTime must follow StartTime; any ordering rule lives in the component.
+            [DispIdAttribute(1745027082)]
+            get;
+            [DispIdAttribute(1745027082)]
+            [param: In()]
+            set;
+        }
+        [DispIdAttribute(1745027074)]
+        public virtual extern bool BaseAllocation
+        {
+            // Set by the blnBaseAllocation argument of BuildAllocation; the setter can change it
+            // afterwards.
+            [DispIdAttribute(1745027074)]
+            get;
+            [DispIdAttribute(1745027074)]
+            [param: In()]
+            set;
+        }
+        [DispIdAttribute(1745027073)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern AllocationErrors AllocationErrors
+        {
+            // Returned as an interface pointer to a COM object, so the caller holds a reference to
+            // the component's object and not a managed copy.
+            [DispIdAttribute(1745027073)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            // The setter replaces the whole errors object with the reference passed in.
+            [DispIdAttribute(1745027073)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
     }
 }

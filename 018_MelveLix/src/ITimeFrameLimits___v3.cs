@@ -46,8 +46,8 @@ namespace MelveLix
         /// is passed by reference because the COM signature declares it in/out.
         /// </summary>
         [DispId(0x68030000)]
-        [IndexerName("CoversReserved")]
-        int this[[In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int get_CoversReserved([In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation);
 
         [DispId(0x68030010)]
         bool HasMaxSinglePartySizeCheck { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030010)] get; }

@@ -46,8 +46,9 @@ namespace MelveLix
         /// can be read from C#. The Reservations reference is passed [In, Out], so the callee may
         /// replace the caller's variable.
         /// </summary>
-        [DispId(0x68030010), IndexerName("CoversReleasedWithNoReservations")]
-        int this[[In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservations objReservations] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030010)] get; }
+        [DispId(0x68030010)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int get_CoversReleasedWithNoReservations([In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservations objReservations);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         InclusiveResidentItem Clone();

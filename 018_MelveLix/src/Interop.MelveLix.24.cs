@@ -158,5 +158,37 @@ namespace MelveLix
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030026)]
         public virtual extern void SaveWithTransaction([In, Out, MarshalAs(UnmanagedType.Interface)] ref ADODB.Connection adoConnection);
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        public virtual extern DorteTo.DatabaseItemStateEnum State {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        public virtual extern int RowVersion {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
+        public virtual extern string Key {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
+        public virtual extern string ID {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        public virtual extern System.DateTime CreatedDate {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
 }

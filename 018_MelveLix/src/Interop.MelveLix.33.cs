@@ -164,8 +164,9 @@ namespace MelveLix
         /// Indexer named HasAnActiveMembershipAtResource; both the resource and the check date are
         /// passed by ref, so C# callers need variables, not literals or expressions.
         /// </summary>
-        [IndexerName("HasAnActiveMembershipAtResource"), DispId(0x68030036)]
-        bool this[[MarshalAs(UnmanagedType.Interface), In, Out] ref Resource Resource, [In, Out] ref DateTime CheckDate] { [DispId(0x68030036), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030036)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool get_HasAnActiveMembershipAtResource([MarshalAs(UnmanagedType.Interface), In, Out] ref Resource Resource, [In, Out] ref DateTime CheckDate);
         /// <summary>
         /// CheckDate is by ref, so callers need a DateTime variable rather than an expression.
         /// </summary>

@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 #pragma warning disable 1591
 
 namespace MelveLix
@@ -166,6 +167,107 @@ namespace MelveLix
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027211)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Resources get_ResourcesByIDList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string strIDList, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ItemsOfClass = "");
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+        public virtual extern MelveLix.Resources SitesWithSalesAndCatering {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+        public virtual extern MelveLix.Resources SitesWithFidelio {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        public virtual extern MelveLix.Resources Sites {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+        public virtual extern MelveLix.Resources Restaurants {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+        public virtual extern string MultiSelectToString {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        public virtual extern MelveLix.Resources Hotels {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        public virtual extern int Count {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027216)]
+        public virtual extern MelveLix.Resources Brands {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027216)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        public virtual extern bool AtLeastOneSiteHasSalesAndCatering {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        public virtual extern bool AtLeastOneSiteHasFidelio {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        public virtual extern bool AtLeastOneRestaurantInAHotel {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
+        public virtual extern bool AtLeastOneHotelWithPMS {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        public virtual extern bool AtLeastOneHotelWithConferenceSystem {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027185)]
+        public virtual extern MelveLix.AppDateRanges ApplicationDateRanges {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027185)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        public virtual extern MelveLix.Resource this[[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] {
+            // TypeLibFunc 512 marks this accessor as the default collection element.
+            [System.Runtime.InteropServices.DispIdAttribute(0)]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(512)))]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     /// <summary>

@@ -110,10 +110,10 @@ namespace MelveLix {
         [return: MarshalAs(UnmanagedType.Interface)]
         Resources WithRightOnDescendant(
                         [In] UserRightsEnum urValue, 
-                        [In, Out, Optional, DefaultParameterValue(UserRightsEnum.URNotDefined)] ref UserRightsEnum urValue2, 
-                        [In, Out, Optional, DefaultParameterValue(UserRightsEnum.URNotDefined)] ref UserRightsEnum urValue3, 
-                        [In, Out, Optional, DefaultParameterValue(UserRightsEnum.URNotDefined)] ref UserRightsEnum urValue4, 
-                        [In, Out, Optional, DefaultParameterValue(UserRightsEnum.URNotDefined)] ref UserRightsEnum urValue5);
+                        [In, Out, Optional, DefaultParameterValue((UserRightsEnum)(-1))] ref UserRightsEnum urValue2, 
+                        [In, Out, Optional, DefaultParameterValue((UserRightsEnum)(-1))] ref UserRightsEnum urValue3, 
+                        [In, Out, Optional, DefaultParameterValue((UserRightsEnum)(-1))] ref UserRightsEnum urValue4, 
+                        [In, Out, Optional, DefaultParameterValue((UserRightsEnum)(-1))] ref UserRightsEnum urValue5);
         
         /// <summary>
         /// Value is marshalled as a VARIANT, so it can carry whatever type the configuration item

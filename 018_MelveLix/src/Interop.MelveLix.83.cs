@@ -482,14 +482,9 @@ namespace MelveLix {
         /// C# use indexer syntax. The Reservation argument is optional and by ref, so interop
         /// callers may omit it. blnForceRefresh defaults to true when omitted.
         /// </summary>
-        [IndexerName("OBMFigures")]
         [DispId(1745027092)]
-        OBMFigures this[[In()] [Out()] [Optional()] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In()] bool blnForceRefresh = true] {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027092)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In()] [Out()] [Optional()] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In()] bool blnForceRefresh = true);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809420)]

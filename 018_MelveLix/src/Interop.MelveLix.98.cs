@@ -197,13 +197,9 @@ namespace MelveLix {
         /// the session ID is passed by reference, so the callee may write back to the caller's
         /// string.
         /// </summary>
-        [IndexerName("CountUse")]
         [DispId(0x68030001)]
-        int this[[In, Out, MarshalAs(UnmanagedType.BStr)] ref string strSessionID] {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [DispId(0x68030001)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        int get_CountUse([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strSessionID);
 
         /// <summary>
         /// Both arguments are optional and by reference. blnScheduleSpecific defaults to false when

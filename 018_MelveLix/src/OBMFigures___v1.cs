@@ -360,14 +360,9 @@ namespace MelveLix {
         /// interface arguments and is read-only, so it is used as figures[ref limits, ref
         /// reservation]. Both variables may be replaced by the callee.
         /// </summary>
-        [IndexerName("OBMStatus")]
         [DispId(1745027072)]
-        OBMStatus this[[In(), Out(), MarshalAs(UnmanagedType.Interface)] ref _ITimeFrameLimits objTimeFrameLimits, [In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation] {
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [DispId(1745027072)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]  [return: MarshalAs(UnmanagedType.Interface)]
+        OBMStatus get_OBMStatus([In(), Out(), MarshalAs(UnmanagedType.Interface)] ref _ITimeFrameLimits objTimeFrameLimits, [In(), Out(), MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation);
         
         /// <summary>
         /// This DispId and those after it are not contiguous with the block above, yet vtable

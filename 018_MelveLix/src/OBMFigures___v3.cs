@@ -153,8 +153,9 @@ namespace MelveLix
         /// The indexer is exposed under the name OBMStatus and takes both arguments by ref. Callers
         /// must therefore hold them in variables, and either variable may be replaced by the call.
         /// </summary>
-        [IndexerName("OBMStatus"), DispId(1745027072)]
-        OBMStatus this[[In, Out, MarshalAs(UnmanagedType.Interface)] ref _ITimeFrameLimits objTimeFrameLimits, [In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation] { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)][return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1745027072)]
+        [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+        OBMStatus get_OBMStatus([In, Out, MarshalAs(UnmanagedType.Interface)] ref _ITimeFrameLimits objTimeFrameLimits, [In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation);
         /// <summary>
         /// This is Currency-marshalled like NonResidentPercentageReleased, so only four decimal
         /// places are returned.

@@ -276,16 +276,10 @@ namespace MelveLix
 		/// caller's references.
 		/// </summary>
 		[DispId(1745027072)]
-		[IndexerName("OBMStatus")]
-		OBMStatus this[
+		[MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+		OBMStatus get_OBMStatus(
 			[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref _ITimeFrameLimits objTimeFrameLimits,
-			[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation]
-		{
-			[DispId(1745027072)]
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.Interface)]
-			get;
-		}
+			[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref Reservation objWithRespectToThisReservation);
 
 		/// <summary>
 		/// This value is also Currency-marshaled, so it has the same four-decimal scaling and range

@@ -82,5 +82,12 @@ namespace MelveLix
             [In, Out, Optional] ref bool blnExcludingNoShows, 
             [In, Out, Optional] ref bool blnExcludingCancelled, 
             [In, Out, Optional, DefaultParameterValue(LogicalOperatorEnum.loAnd)] ref LogicalOperatorEnum MembershipLogicalOperation);
+        [DispId(1745027072)]
+        public virtual extern Recordset DBSearchResults
+        {
+            [DispId(1745027072)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }

@@ -203,8 +203,9 @@ namespace MelveLix
         /// Exposed to C# as an indexer named HasAnActiveMembershipAtResource; both arguments are
         /// ByRef, so the Resource and date must be held in variables at the call site.
         /// </summary>
-        [IndexerName("HasAnActiveMembershipAtResource"), DispId(0x68030036)]
-        bool this[[MarshalAs(UnmanagedType.Interface), In, Out] ref Resource Resource, [In, Out] ref DateTime CheckDate] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030036)] get; }
+        [DispId(0x68030036)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool get_HasAnActiveMembershipAtResource([MarshalAs(UnmanagedType.Interface), In, Out] ref Resource Resource, [In, Out] ref DateTime CheckDate);
         /// <summary>
         /// Read-only parameterised property surfaced as a method; the check date is ByRef and may
         /// be changed by the server.

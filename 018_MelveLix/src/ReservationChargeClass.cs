@@ -15,21 +15,10 @@ namespace MelveLix {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ReservationChargeClass : _ReservationCharge, ReservationCharge {
         
-        [DispId(1745027084)]
-        public virtual extern avLedgerType LedgerType {
-            // Marshalled as a 4-byte integer, so the enum's underlying values must stay equal to
-            // the COM enum's values.
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.I4)]
-            [DispId(1745027084)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.I4)]
-            [DispId(1745027084)]
-            set;
-        }
+        [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern avLedgerType get_LedgerType();
+        [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_LedgerType([In, Out] ref avLedgerType p0);
         
         /// <summary>
         /// The connection is passed by reference and is optional; when it is omitted, the interop
@@ -38,119 +27,60 @@ namespace MelveLix {
         [DispId(1610809365)]
         public virtual extern void Save([In(), Out()][MarshalAs(UnmanagedType.Interface), Optional()] ref ADODB.Connection adoConnection);
         
-        [DispId(1745027081)]
-        public virtual extern avPaymentBasis PaymentBasis {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.I4)]
-            [DispId(1745027081)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.I4)]
-            [DispId(1745027081)]
-            set;
-        }
+        [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern avPaymentBasis get_PaymentBasis();
+        [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_PaymentBasis([In, Out] ref avPaymentBasis p0);
         
         /// <summary>
         /// Crosses as I4 like the other basis and ledger enums, so changing the enum's underlying
         /// type breaks the call.
         /// </summary>
-        [DispId(1745027080)]
-        public virtual extern avChargeBasis ChargeBasis {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.I4)]
-            [DispId(1745027080)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.I4)]
-            [DispId(1745027080)]
-            set;
-        }
+        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern avChargeBasis get_ChargeBasis();
+        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ChargeBasis([In, Out] ref avChargeBasis p0);
         
-        [DispId(1745027079)]
-        public virtual extern string Description {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027079)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027079)]
-            set;
-        }
+        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Description();
+        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Description([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         
         /// <summary>
         /// Marshalled as COM CURRENCY, a 64-bit integer scaled by 10,000, so only four decimal
         /// places survive; 12.34567 arrives as 12.3457, and values beyond the CURRENCY range fail
         /// to convert.
         /// </summary>
-        [DispId(1745027078)]
-        public virtual extern decimal UnitPrice {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Currency)]
-            [DispId(1745027078)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.Currency)]
-            [DispId(1745027078)]
-            set;
-        }
+        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        public virtual extern decimal get_UnitPrice();
+        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_UnitPrice([MarshalAs(UnmanagedType.Currency), In, Out] ref decimal p0);
         
         /// <summary>
         /// Units cross as an 8-byte double, unlike the currency-typed price and amount, so
         /// fractional units are kept at double precision.
         /// </summary>
-        [DispId(1745027077)]
-        public virtual extern double Units {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.R8)]
-            [DispId(1745027077)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.R8)]
-            [DispId(1745027077)]
-            set;
-        }
+        [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern double get_Units();
+        [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Units([In, Out] ref double p0);
         
         /// <summary>
         /// Same CURRENCY marshalling as UnitPrice, so the four-decimal limit and range limit apply
         /// here too.
         /// </summary>
-        [DispId(1745027076)]
-        public virtual extern decimal Amount {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Currency)]
-            [DispId(1745027076)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.Currency)]
-            [DispId(1745027076)]
-            set;
-        }
+        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        public virtual extern decimal get_Amount();
+        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Amount([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p0);
         
-        [DispId(1745027075)]
-        public virtual extern string CurrencyCodeToCharge {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027075)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027075)]
-            set;
-        }
+        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_CurrencyCodeToCharge();
+        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_CurrencyCodeToCharge([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
     }
 }

@@ -14,61 +14,29 @@ namespace MelveLix {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ReservationChitClass : _ReservationChit, ReservationChit {
         
-        [DispId(1745027089)]
-        public virtual extern ReceiptPrinter ReceiptPrinter {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            [DispId(1745027089)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.Interface)]
-            [DispId(1745027089)]
-            set;
-        }
+        [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern ReceiptPrinter get_ReceiptPrinter();
+        [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ReceiptPrinter([MarshalAs(UnmanagedType.Interface), In, Out] ref ReceiptPrinter p0);
         
-        [DispId(1745027088)]
-        public virtual extern string Document {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027088)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027088)]
-            set;
-        }
+        [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Document();
+        [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Document([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         
-        [DispId(1745027087)]
-        public virtual extern string DocumentName {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027087)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027087)]
-            set;
-        }
+        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_DocumentName();
+        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_DocumentName([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         
-        [DispId(1745027086)]
-        public virtual extern string PrinterName {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027086)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [DispId(1745027086)]
-            set;
-        }
+        [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PrinterName();
+        [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_PrinterName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         
         /// <summary>
         /// The text to print is presumably the Document content built up through AppendToDocument.

@@ -1,3 +1,6 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 namespace MelveLix {
 
 	/// <summary>
@@ -477,5 +480,208 @@ namespace MelveLix {
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(0x60030263)]
 		public virtual extern void MarkAsSeatedEx([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Session oSession);
-	}
+	    [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027631)]
+        public virtual extern void set_ValidateAsNewWalkIn([In, Out] ref bool p0);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027348)]
+        public virtual extern void set_IgnorePreOrderValidation([In, Out] ref bool p0);
+        [DispId(1745027632)]
+        public virtual extern bool WalkInWaitlisted
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027632)]
+            get;
+        }
+        [DispId(1745027072)]
+        public virtual extern bool WalkInReservation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027073)]
+        public virtual extern int TotalCovers
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            get;
+        }
+        [DispId(1745027222)]
+        public virtual extern short SessionTypeID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027222)]
+            get;
+        }
+        [DispId(1745027179)]
+        public virtual extern bool SessionChange
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027179)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027179)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027095)]
+        public virtual extern SeatingInformation SeatingInformation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027095)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027685)]
+        public virtual extern ResvnEngSaveResponse SaveResponse
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027685)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027109)]
+        public virtual extern ReservationStatusType ReservationStatusTypeID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027099)]
+        public virtual extern DateTime PredictedArrival
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027099)]
+            get;
+        }
+        [DispId(1745027686)]
+        public virtual extern Charge PendingCharge
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027686)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027584)]
+        public virtual extern bool NewWalkinReservation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027584)]
+            get;
+        }
+        [DispId(1745027080)]
+        public virtual extern string Key
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027100)]
+        public virtual extern Reservation InternalUseReservation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027100)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027083)]
+        public virtual extern string ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        [DispId(1745027684)]
+        public virtual extern bool HasUnAuthdPaymentToken
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027684)]
+            get;
+        }
+        [DispId(1745027097)]
+        public virtual extern ExternalInformation ExternalInformation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027098)]
+        public virtual extern Reservation ExistingReservation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027098)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027090)]
+        public virtual extern DinerDeDuplicater Duplicates
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027090)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027093)]
+        public virtual extern DinerDetails DinerDetails
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027093)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027094)]
+        public virtual extern DepositDetails DepositDetails
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027077)]
+        public virtual extern bool Deleted
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027091)]
+        public virtual extern SeatingMatchInfo AvailableTables
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        [DispId(1745027092)]
+        public virtual extern AvailabilityEnum Available
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027092)]
+            get;
+        }
+        [DispId(1745027096)]
+        public virtual extern AdditionalInformation AdditionalInformation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027096)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+    }
 }

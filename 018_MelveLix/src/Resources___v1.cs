@@ -103,7 +103,7 @@ namespace MelveLix {
             get;
         }
         /// <summary>
-        /// The four optional rights are ref parameters defaulting to NoUserRights. Any variable the
+        /// The four optional rights are ref parameters defaulting to -1 (no right). Any variable the
         /// caller passes may be written back on return.
         /// </summary>
         [DispId(1610809374)]
@@ -114,19 +114,19 @@ namespace MelveLix {
                             UserRightsEnum urValue,
                             [In(), Out()]
                             [Optional()]
-                            [DefaultParameterValue(UserRightsEnum.NoUserRights)]
+                            [DefaultParameterValue((UserRightsEnum)(-1))]
                             ref UserRightsEnum urValue2,
                             [In(), Out()]
                             [Optional()]
-                            [DefaultParameterValue(UserRightsEnum.NoUserRights)]
+                            [DefaultParameterValue((UserRightsEnum)(-1))]
                             ref UserRightsEnum urValue3,
                             [In(), Out()]
                             [Optional()]
-                            [DefaultParameterValue(UserRightsEnum.NoUserRights)]
+                            [DefaultParameterValue((UserRightsEnum)(-1))]
                             ref UserRightsEnum urValue4,
                             [In(), Out()]
                             [Optional()]
-                            [DefaultParameterValue(UserRightsEnum.NoUserRights)]
+                            [DefaultParameterValue((UserRightsEnum)(-1))]
                             ref UserRightsEnum urValue5
         );
         /// <summary>

@@ -167,8 +167,9 @@ namespace MelveLix
         /// reservation argument is optional and passed by reference, and blnForceRefresh defaults
         /// to true. A caller that omits the flag therefore always requests a refresh.
         /// </summary>
-        [IndexerName("OBMFigures"), DispId(0x68030014)]
-        MelveLix.OBMFigures this[[In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref MelveLix.Reservation objIgnoreThisReservation, [In] bool blnForceRefresh=true] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030014)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030014)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        MelveLix.OBMFigures get_OBMFigures([In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref MelveLix.Reservation objIgnoreThisReservation, [In] bool blnForceRefresh=true);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003004c)]
         void Terminate();
         /// <summary>

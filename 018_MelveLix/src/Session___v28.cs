@@ -697,20 +697,14 @@ namespace MelveLix {
         /// Type: Boolean<br />
         /// Per-parameter attributes: In
         /// </param>
-        [IndexerName("OBMFigures")]
         [DispId(1745027092)]
-        OBMFigures this[[In()] [Optional()] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, 
-                [In()] bool blnForceRefresh = true] { 
-            // This indexer is the only one on the interface, and IndexerName makes it appear to
-            // COM as OBMFigures rather than Item. It takes the reservation by reference, so the
-            // callee can replace the reference the caller holds. When blnForceRefresh is omitted
-            // it defaults to true in C#, so every plain read asks for a refresh unless the caller
-            // passes false.
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            [DispId(1745027092)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        // Takes the reservation by reference, so the callee can replace the reference the caller
+        // holds. When blnForceRefresh is omitted it defaults to true in C#, so every plain read
+        // asks for a refresh unless the caller passes false.
+        OBMFigures get_OBMFigures([In()] [Optional()] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, 
+                [In()] bool blnForceRefresh = true);
         
         /// <summary>Method Terminate</summary>
         [DispId(1610809420)]

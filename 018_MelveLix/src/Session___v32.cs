@@ -529,15 +529,9 @@ namespace MelveLix
         /// argument is optional and passed by ref. blnForceRefresh defaults to true when omitted,
         /// so leaving it out always requests a refresh.
         /// </summary>
-        [IndexerName("OBMFigures")]
         [DispId(1745027092)]
-        OBMFigures this[[In][Out][Optional][MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027092)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In][Out][Optional][MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true);
 
         /// <summary>
         /// Terminate is declared alongside get_ForcedTerminate and set_ForcedTerminate further

@@ -553,15 +553,9 @@ namespace MelveLix {
         /// The first argument is an optional In/Out reference that may be left out, and
         /// blnForceRefresh defaults to true.
         /// </summary>
-        [System.Runtime.CompilerServices.IndexerName("OBMFigures")]
         [System.Runtime.InteropServices.DispId(1745027092)]
-        MelveLix.OBMFigures this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objIgnoreThisReservation, [System.Runtime.InteropServices.In] bool blnForceRefresh = true]
-        {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.DispId(1745027092)]
-            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            get;
-        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        MelveLix.OBMFigures get_OBMFigures([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Reservation objIgnoreThisReservation, [System.Runtime.InteropServices.In] bool blnForceRefresh = true);
         /// <summary>
         /// After this call the wrapper may still exist while the object behind it has been shut
         /// down. Code that terminates a session should stop using that reference.

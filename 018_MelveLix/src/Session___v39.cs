@@ -517,14 +517,8 @@ namespace MelveLix
         /// pair of arguments appears on get_DetailedOBMFigures.
         /// </summary>
         [DispId(1745027092)]
-        [IndexerName("OBMFigures")]
-        OBMFigures this[[In(), Out()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [Optional()] ref Reservation objIgnoreThisReservation, [In()] bool blnForceRefresh = true]
-        {
-            [DispId(1745027092)]
-            [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In(), Out()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [Optional()] ref Reservation objIgnoreThisReservation, [In()] bool blnForceRefresh = true);
         
         [DispId(1610809420)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

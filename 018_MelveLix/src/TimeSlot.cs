@@ -109,15 +109,9 @@ namespace MelveLix
         /// so the callee may replace the caller's objects. blnForceRefresh defaults to true, so a
         /// call that omits it recomputes rather than reusing earlier figures.
         /// </summary>
-        [IndexerName("OBMFigures")]
         [DispId(1745027072)]
-        OBMFigures this[[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref Session objSession, [In] [Out] [Optional] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref Session objSession, [In] [Out] [Optional] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true);
 
         /// <summary>
         /// Returns a short rather than a bool; callers should treat it as a code instead of
@@ -350,15 +344,9 @@ namespace MelveLix
         /// Same OBMFigures indexer as in v5: the same DispId, the same by-reference session and
         /// optional reservation, and blnForceRefresh defaulting to true.
         /// </summary>
-        [IndexerName("OBMFigures")]
         [DispId(1745027072)]
-        OBMFigures this[[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref Session objSession, [In] [Out] [Optional] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref Session objSession, [In] [Out] [Optional] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809359)]
