@@ -42,7 +42,7 @@ namespace MelveLix
         [DispId(0x68030000)]
         int TotalCovers { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
         /// <summary>
-        /// Exposed as an indexer so the COM parameterised property CoversReleasedWithNoReservations
+        /// Written as the get_ accessor of the COM parameterised property, since CoversReleasedWithNoReservations
         /// can be read from C#. The Reservations reference is passed [In, Out], so the callee may
         /// replace the caller's variable.
         /// </summary>

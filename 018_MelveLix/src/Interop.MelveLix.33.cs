@@ -161,7 +161,7 @@ namespace MelveLix
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030038)]
         void set_Memberships([In, Out, MarshalAs(UnmanagedType.Interface)] ref Memberships p0);
         /// <summary>
-        /// Indexer named HasAnActiveMembershipAtResource; both the resource and the check date are
+        /// Getter of the parameterised property HasAnActiveMembershipAtResource; both the resource and the check date are
         /// passed by ref, so C# callers need variables, not literals or expressions.
         /// </summary>
         [DispId(0x68030036)]

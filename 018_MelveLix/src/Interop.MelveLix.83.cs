@@ -478,8 +478,8 @@ namespace MelveLix {
         }
         
         /// <summary>
-        /// IndexerName makes this C# indexer appear to COM as the property OBMFigures. Callers from
-        /// C# use indexer syntax. The Reservation argument is optional and by ref, so interop
+        /// The getter of the parameterised property OBMFigures, written as get_OBMFigures because
+        /// its argument is by ref. The Reservation argument is optional and by ref, so interop
         /// callers may omit it. blnForceRefresh defaults to true when omitted.
         /// </summary>
         [DispId(1745027092)]
@@ -648,8 +648,8 @@ namespace MelveLix {
         }
         
         /// <summary>
-        /// This takes the same optional by-ref Reservation and forced-refresh default as the
-        /// OBMFigures indexer above, but as a named accessor.
+        /// This takes the same optional by-ref Reservation and forced-refresh default as
+        /// get_OBMFigures above.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName()]

@@ -193,7 +193,7 @@ namespace MelveLix {
         }
 
         /// <summary>
-        /// Exposed to .NET as an indexer named CountUse, keyed by session ID. It is read-only, and
+        /// Getter of the parameterised property CountUse, keyed by session ID. It is read-only, and
         /// the session ID is passed by reference, so the callee may write back to the caller's
         /// string.
         /// </summary>

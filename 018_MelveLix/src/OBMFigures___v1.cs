@@ -356,7 +356,7 @@ namespace MelveLix {
         }
         
         /// <summary>
-        /// IndexerName fixes the indexer's metadata name as OBMStatus. It takes two by-ref
+        /// Getter of the parameterised property OBMStatus. It takes two by-ref
         /// interface arguments and is read-only, so it is used as figures[ref limits, ref
         /// reservation]. Both variables may be replaced by the callee.
         /// </summary>

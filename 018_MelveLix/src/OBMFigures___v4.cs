@@ -271,8 +271,8 @@ namespace MelveLix
 		string ToString { [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		/// <summary>
-		/// This is a parameterized COM property that is exposed as a C# indexer. IndexerName sets
-		/// its managed name. Both arguments are by-ref interfaces, so a getter may alter the
+		/// This is the getter of a parameterized COM property, written as get_OBMStatus because
+		/// its arguments are by ref. Both arguments are by-ref interfaces, so a getter may alter the
 		/// caller's references.
 		/// </summary>
 		[DispId(1745027072)]

@@ -200,7 +200,7 @@ namespace MelveLix
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030038)]
         void set_Memberships([In, Out, MarshalAs(UnmanagedType.Interface)] ref Memberships value);
         /// <summary>
-        /// Exposed to C# as an indexer named HasAnActiveMembershipAtResource; both arguments are
+        /// Getter of the parameterised property HasAnActiveMembershipAtResource; both arguments are
         /// ByRef, so the Resource and date must be held in variables at the call site.
         /// </summary>
         [DispId(0x68030036)]

@@ -163,7 +163,7 @@ namespace MelveLix
         [DispId(0x68030015)]
         string ToString { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
-        /// This is a parameterized COM property, exposed to C# as an indexer named OBMFigures. The
+        /// This is a parameterized COM property, read through get_OBMFigures. The
         /// reservation argument is optional and passed by reference, and blnForceRefresh defaults
         /// to true. A caller that omits the flag therefore always requests a refresh.
         /// </summary>
@@ -241,7 +241,7 @@ namespace MelveLix
         [DispId(0x68030099)]
         MelveLix.InHouseGuests InHouseGuests { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030099)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// This takes the same parameters and the same default as the OBMFigures indexer, with
+        /// This takes the same parameters and the same default as the get_OBMFigures getter, with
         /// blnForceRefresh defaulting to true.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030094)]

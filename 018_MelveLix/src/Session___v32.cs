@@ -525,7 +525,7 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Parameterized default property exposed as a C# indexer named OBMFigures. The first
+        /// Getter of the parameterized property OBMFigures. The first
         /// argument is optional and passed by ref. blnForceRefresh defaults to true when omitted,
         /// so leaving it out always requests a refresh.
         /// </summary>
@@ -716,7 +716,7 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Same parameters and defaults as the OBMFigures indexer, but with a different DispId, so
+        /// Same parameters and defaults as the get_OBMFigures getter, but with a different DispId, so
         /// the two members are separate calls on the COM object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]

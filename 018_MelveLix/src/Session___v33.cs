@@ -147,8 +147,8 @@ namespace MelveLix
         [DispId(0x68030015)]
         string ToString { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
-        /// This indexer compiles to a property named OBMFigures that takes parameters, so callers
-        /// that see it by that name reach the same DispId. The optional reservation is passed by
+        /// The getter of the parameterized property OBMFigures; callers that see it by that name
+        /// reach the same DispId. The optional reservation is passed by
         /// reference, so the callee may replace the caller's variable. blnForceRefresh defaults to
         /// true when it is left out.
         /// </summary>
@@ -229,7 +229,7 @@ namespace MelveLix
         [DispId(0x68030099)]
         MelveLix.InHouseGuests InHouseGuests { [DispId(0x68030099), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// The parameters match the OBMFigures indexer: an optional by-reference reservation, and a
+        /// The parameters match the get_OBMFigures getter: an optional by-reference reservation, and a
         /// refresh flag that defaults to true.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030094)]

@@ -512,7 +512,7 @@ namespace MelveLix
         }
         
         /// <summary>
-        /// This parameterised COM property is exposed as a C# indexer under the name OBMFigures.
+        /// This parameterised COM property is read through get_OBMFigures.
         /// The reservation argument is optional, and blnForceRefresh is true when omitted. The same
         /// pair of arguments appears on get_DetailedOBMFigures.
         /// </summary>
@@ -696,7 +696,7 @@ namespace MelveLix
         }
         
         /// <summary>
-        /// This takes the same optional reservation and refresh flag as the OBMFigures indexer.
+        /// This takes the same optional reservation and refresh flag as the get_OBMFigures getter.
         /// blnForceRefresh defaults to true.
         /// </summary>
         [DispId(1745027220)]

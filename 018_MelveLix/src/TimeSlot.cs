@@ -104,7 +104,7 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Indexer exposed to COM under the name OBMFigures rather than Item, so callers reach it
+        /// Getter of the parameterised property OBMFigures rather than Item, so callers reach it
         /// as a parameterised property. Session and the reservation pass by reference ([In][Out]),
         /// so the callee may replace the caller's objects. blnForceRefresh defaults to true, so a
         /// call that omits it recomputes rather than reusing earlier figures.
@@ -153,7 +153,7 @@ namespace MelveLix
         void ClearOBMFigures();
 
         /// <summary>
-        /// Written as an explicit get_ accessor with SpecialName because, unlike the indexer, it
+        /// Written as an explicit get_ accessor with SpecialName; unlike get_OBMFigures, it
         /// takes a prevailing context as well as the session. It keeps the same argument order and
         /// the same default of true for blnForceRefresh, so both paths behave alike when the flag
         /// is left out.
@@ -341,7 +341,7 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Same OBMFigures indexer as in v5: the same DispId, the same by-reference session and
+        /// Same get_OBMFigures as in v5: the same DispId, the same by-reference session and
         /// optional reservation, and blnForceRefresh defaulting to true.
         /// </summary>
         [DispId(1745027072)]
