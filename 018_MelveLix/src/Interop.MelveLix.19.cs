@@ -42,12 +42,13 @@ namespace MelveLix
         [DispId(0x68030000)]
         int TotalCovers { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
         /// <summary>
-        /// Exposed as an indexer so the COM parameterised property CoversReleasedWithNoReservations
+        /// Written as the get_ accessor of the COM parameterised property, since CoversReleasedWithNoReservations
         /// can be read from C#. The Reservations reference is passed [In, Out], so the callee may
         /// replace the caller's variable.
         /// </summary>
-        [DispId(0x68030010), IndexerName("CoversReleasedWithNoReservations")]
-        int this[[In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservations objReservations] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030010)] get; }
+        [DispId(0x68030010)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        int get_CoversReleasedWithNoReservations([In, Out, MarshalAs(UnmanagedType.Interface)] ref Reservations objReservations);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         InclusiveResidentItem Clone();

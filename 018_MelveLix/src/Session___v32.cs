@@ -525,19 +525,13 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Parameterized default property exposed as a C# indexer named OBMFigures. The first
+        /// Getter of the parameterized property OBMFigures. The first
         /// argument is optional and passed by ref. blnForceRefresh defaults to true when omitted,
         /// so leaving it out always requests a refresh.
         /// </summary>
-        [IndexerName("OBMFigures")]
         [DispId(1745027092)]
-        OBMFigures this[[In][Out][Optional][MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027092)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In][Out][Optional][MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true);
 
         /// <summary>
         /// Terminate is declared alongside get_ForcedTerminate and set_ForcedTerminate further
@@ -722,7 +716,7 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Same parameters and defaults as the OBMFigures indexer, but with a different DispId, so
+        /// Same parameters and defaults as the get_OBMFigures getter, but with a different DispId, so
         /// the two members are separate calls on the COM object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -147,13 +147,14 @@ namespace MelveLix
         [DispId(0x68030015)]
         string ToString { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030015)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
-        /// This indexer compiles to a property named OBMFigures that takes parameters, so callers
-        /// that see it by that name reach the same DispId. The optional reservation is passed by
+        /// The getter of the parameterized property OBMFigures; callers that see it by that name
+        /// reach the same DispId. The optional reservation is passed by
         /// reference, so the callee may replace the caller's variable. blnForceRefresh defaults to
         /// true when it is left out.
         /// </summary>
-        [IndexerName("OBMFigures"), DispId(0x68030014)]
-        MelveLix.OBMFigures this[[In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref MelveLix.Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030014)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x68030014)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        MelveLix.OBMFigures get_OBMFigures([In, Out, Optional, MarshalAs(UnmanagedType.Interface)] ref MelveLix.Reservation objIgnoreThisReservation, [In] bool blnForceRefresh = true);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003004c)]
         void Terminate();
         /// <summary>
@@ -228,7 +229,7 @@ namespace MelveLix
         [DispId(0x68030099)]
         MelveLix.InHouseGuests InHouseGuests { [DispId(0x68030099), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// The parameters match the OBMFigures indexer: an optional by-reference reservation, and a
+        /// The parameters match the get_OBMFigures getter: an optional by-reference reservation, and a
         /// refresh flag that defaults to true.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030094)]

@@ -512,19 +512,13 @@ namespace MelveLix
         }
         
         /// <summary>
-        /// This parameterised COM property is exposed as a C# indexer under the name OBMFigures.
+        /// This parameterised COM property is read through get_OBMFigures.
         /// The reservation argument is optional, and blnForceRefresh is true when omitted. The same
         /// pair of arguments appears on get_DetailedOBMFigures.
         /// </summary>
         [DispId(1745027092)]
-        [IndexerName("OBMFigures")]
-        OBMFigures this[[In(), Out()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [Optional()] ref Reservation objIgnoreThisReservation, [In()] bool blnForceRefresh = true]
-        {
-            [DispId(1745027092)]
-            [MethodImplAttribute(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            get;
-        }
+        [MethodImplAttribute(MethodImplOptions.InternalCall)] [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        OBMFigures get_OBMFigures([In(), Out()] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [Optional()] ref Reservation objIgnoreThisReservation, [In()] bool blnForceRefresh = true);
         
         [DispId(1610809420)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -702,7 +696,7 @@ namespace MelveLix
         }
         
         /// <summary>
-        /// This takes the same optional reservation and refresh flag as the OBMFigures indexer.
+        /// This takes the same optional reservation and refresh flag as the get_OBMFigures getter.
         /// blnForceRefresh defaults to true.
         /// </summary>
         [DispId(1745027220)]
