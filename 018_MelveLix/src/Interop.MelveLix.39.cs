@@ -664,24 +664,5 @@ namespace MelveLix
         [SpecialName]
         [DispId(1745027655)]
         public virtual extern void set_PaymentOnAccount([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal value);
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(1610809568)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern LansaRen.net.draneza.epos.OpenBillResponse OpenBillEx(
-                        [System.Runtime.InteropServices.InAttribute()]
-                        [System.Runtime.InteropServices.OutAttribute()]
-                        [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                        ref LansaRen.net.draneza.epos.OpenBillRequest objOpenBillRequest, 
-                        [System.Runtime.InteropServices.InAttribute()]
-                        [System.Runtime.InteropServices.OutAttribute()]
-                        [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                        ref MelveLix.Session objSession, 
-                        [System.Runtime.InteropServices.InAttribute()]
-                        [System.Runtime.InteropServices.OutAttribute()]
-                        [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                        ref MelveLix.Resource objResource, 
-                        [System.Runtime.InteropServices.InAttribute()]
-                        [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                        MelveLix.Table objSelectedTable);
     }
 }
