@@ -102,6 +102,7 @@ namespace EposService
                     w.WriteStartElement("soap", "Fault", SoapNamespace);
                     w.WriteElementString("faultcode", fault.Code);
                     w.WriteElementString("faultstring", fault.Message);
+                    w.WriteElementString("detail", "");
                     w.WriteEndElement();
                 });
             }
@@ -113,6 +114,7 @@ namespace EposService
                     w.WriteStartElement("soap", "Fault", SoapNamespace);
                     w.WriteElementString("faultcode", "soap:Client");
                     w.WriteElementString("faultstring", ex.Message);
+                    w.WriteElementString("detail", "");
                     w.WriteEndElement();
                 });
             }
