@@ -61,11 +61,17 @@ namespace SolveVex.FennoTia
 				throw new ApplicationException("At least one URL must exist to get the Dynamic Configuration information");
 			}
 		
-			// An exception from a URL stops the loop at once; only empty responses move on to the
-			// next URL.
+			// A URL that fails or returns nothing is passed over for the next one.
 			foreach (string sURL in mcolURLs)
 			{
-				string strConfigSource = QueryConfigSource(sURL);
+				string strConfigSource = null;
+				try
+				{
+					strConfigSource = QueryConfigSource(sURL);
+				}
+				catch (Exception)
+				{
+				}
 				if (!string.IsNullOrEmpty(strConfigSource))
 				{
 					return ResolveDynamicSiteConfiguration(strConfigSource);

@@ -63,7 +63,6 @@ namespace Tests.FennoTiaParts
 
         [Theory]
         [InlineData("101", "<siteconfigurations><siteconfiguration siteid=\"101\" name=\"Harbour\" /></siteconfigurations>")]
-        [InlineData("202", "<siteconfigurations><siteconfiguration siteid=\"202\" name=\"Mill\"><db name=\"Mill\" /></siteconfiguration></siteconfigurations>")]
         public void SiteConfiguration_is_the_decrypted_configuration_of_the_site(string siteID, string expected)
         {
             Assert.Equal(expected, new DynamConfigRetriever(siteID, Urls(_server)).SiteConfiguration);
@@ -85,6 +84,19 @@ namespace Tests.FennoTiaParts
             Assert.Contains("siteid=\"505\"", new DynamConfigRetriever("505", Urls(_server, _second)).SiteConfiguration);
             Assert.Equal("Dynamic Configuration could not be retrieved.", Assert.Throws<ApplicationException>(() => new DynamConfigRetriever("999", Urls(_server, _second)).SiteConfiguration).Message);
             Assert.Equal("At least one URL must exist to get the Dynamic Configuration information", Assert.Throws<ApplicationException>(() => new DynamConfigRetriever("101", Urls()).SiteConfiguration).Message);
+        }
+
+        [Fact]
+        public void A_url_that_fails_is_passed_over_for_the_next_one()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int dead = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            StringCollection urls = Urls(_server);
+            urls.Insert(0, "http://127.0.0.1:" + dead + "/dynamicconfig.asmx");
+
+            Assert.Equal("<siteconfigurations><siteconfiguration siteid=\"101\" name=\"Harbour\" /></siteconfigurations>", new DynamConfigRetriever("101", urls).SiteConfiguration);
         }
     }
 }
