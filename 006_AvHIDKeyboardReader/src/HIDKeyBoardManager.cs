@@ -333,7 +333,7 @@ namespace AvHIDKeyboardReader
                 RawCardData = rawCardValue
             };
 
-            // CardValue is not cleared here. It is reset only when the next read starts.
+            device.CardValue = "";
             device.ReadingCardNumber = false;
             device.CardVKeys = new List<ushort>();
             _deviceDataItems[device.DeviceName] = device;

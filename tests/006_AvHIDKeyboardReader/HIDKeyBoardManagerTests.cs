@@ -61,6 +61,32 @@ namespace Tests.AvHIDKeyboardReader
         }
 
         [Fact]
+        public void AScanWithoutTheStartSentinelAfterAGoodReadGivesAnEmptyCard()
+        {
+            KeyboardStandIn.Configure(KeyboardStandIn.Scanner);
+            var manager = new HIDKeyBoardManager(new List<SupportedDevice> { Device(KeyboardStandIn.Scanner, DeviceInterfaceType.avditKeyboard_emulator_v1, GeneralDeviceType.avgdtQRScanner) });
+            var cards = new List<DeviceArgs>();
+            manager.DeviceDataReceived += (s, e) => cards.Add(e);
+            using (var window = new Form())
+            {
+                manager.StartListening(window.Handle);
+                try
+                {
+                    KeyboardStandIn.Type(1, ";qr7731ab");
+                    KeyboardStandIn.Type(1, "9876");
+                    Assert.True(KeyboardStandIn.PumpUntil(() => cards.Count == 2));
+                }
+                finally
+                {
+                    manager.StopListening();
+                }
+            }
+            Assert.Equal("QR7731AB", cards[0].CardData);
+            Assert.Equal("", cards[1].CardData);
+            Assert.Equal("9876\r", cards[1].RawCardData);
+        }
+
+        [Fact]
         public void StartListeningWithoutSupportedDevicesThrows()
         {
             var e = Assert.Throws<ApplicationException>(() => new HIDKeyBoardManager(new List<SupportedDevice>()).StartListening(IntPtr.Zero));

@@ -28,8 +28,7 @@ namespace Tests.AvHIDKeyboardReader
         private static readonly TypeCall RawInputKeyboard_Type;
 
         /// <summary>
-        /// The stand-in is loaded by its full path beside the tests (xunit runs a shadow copy of
-        /// the test assembly, so a DllImport of the test's own would look elsewhere).
+        /// The stand-in is loaded by its full path beside the tests.
         /// </summary>
         static KeyboardStandIn()
         {
