@@ -116,10 +116,10 @@ namespace MelveLix
         }
     }
 
-    [ComImport, Guid("32BFF7F9-7337-4FBD-9976-E9FC4101B4A5"), TypeLibType((short) 0x1090), InterfaceType((short) 2)]
     /// <summary>
     /// No file gives these events' parameters, so they are declared without any.
     /// </summary>
+    [ComImport, Guid("32BFF7F9-7337-4FBD-9976-E9FC4101B4A5"), TypeLibType((short) 0x1090), InterfaceType((short) 2)]
     public interface __Manager
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]

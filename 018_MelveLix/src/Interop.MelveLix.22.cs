@@ -1,6 +1,4 @@
 namespace MelveLix {
-    using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using ADODB;
     
@@ -95,8 +93,13 @@ namespace MelveLix {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MembershipClass : _Membership, Membership {
         
-        [DispId(0x68030010)]
-        public virtual extern string ID { [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
+        public virtual extern string ID {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// Each setter shares its getter's dispatch id, since the pair forms one COM property;
@@ -107,40 +110,65 @@ namespace MelveLix {
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_ID([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000F)]
-        public virtual extern string MembershipSchemeID { [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
+        public virtual extern string MembershipSchemeID {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_MembershipSchemeID([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000E)]
-        public virtual extern string ProfileID { [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
+        public virtual extern string ProfileID {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_ProfileID([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000D)]
-        public virtual extern string MemberID { [DispId(0x6803000D), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+        public virtual extern string MemberID {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_MemberID([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000C)]
-        public virtual extern string ExtSystem { [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        public virtual extern string ExtSystem {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_ExtSystem([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000B)]
-        public virtual extern string ExtRef { [DispId(0x6803000B), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+        public virtual extern string ExtRef {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -151,16 +179,24 @@ namespace MelveLix {
         /// Dates are marshaled as COM DATE values; a DateTime outside the range DATE can hold
         /// cannot be passed through.
         /// </summary>
-        [DispId(0x6803000A)]
-        public virtual extern DateTime JoinDate { [DispId(0x6803000A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
+        public virtual extern System.DateTime JoinDate {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_JoinDate([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref System.DateTime p0);
         
-        [DispId(0x68030009)]
-        public virtual extern DateTime ExpiryDate { [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+        public virtual extern System.DateTime ExpiryDate {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -171,8 +207,12 @@ namespace MelveLix {
         /// Status uses the shared mbrMembershipStatus enum, the same type that membership schemes
         /// use.
         /// </summary>
-        [DispId(0x68030008)]
-        public virtual extern mbrMembershipStatus Status { [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        public virtual extern mbrMembershipStatus Status {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -183,16 +223,26 @@ namespace MelveLix {
         /// CreatedBy and UpdatedBy use ids 1745027078 and 1745027076, leaving gaps in the
         /// numbering; they match the component's layout and must not be shifted to close the gaps.
         /// </summary>
-        [DispId(0x68030006)]
-        public virtual extern string CreatedBy { [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+        public virtual extern string CreatedBy {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_CreatedBy([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x68030004)]
-        public virtual extern string UpdatedBy { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+        public virtual extern string UpdatedBy {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -251,16 +301,26 @@ namespace MelveLix {
         /// The scheme's property ids run from 1745027087 downward, the same numbers the membership
         /// class uses for different properties; they are matched by interface, not by name.
         /// </summary>
-        [DispId(0x6803000F)]
-        public virtual extern string ResourceID { [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
+        public virtual extern string ResourceID {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_ResourceID([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000E)]
-        public virtual extern string Name { [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
+        public virtual extern string Name {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -271,56 +331,88 @@ namespace MelveLix {
         /// The member ID match pattern is kept as an opaque string here; how it is applied is up to
         /// the component.
         /// </summary>
-        [DispId(0x6803000D)]
-        public virtual extern string MemberIDMatchPattern { [DispId(0x6803000D), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+        public virtual extern string MemberIDMatchPattern {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027085)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_MemberIDMatchPattern([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000C)]
-        public virtual extern string MemberDescriptor { [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        public virtual extern string MemberDescriptor {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_MemberDescriptor([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x6803000B)]
-        public virtual extern DateTime StartDate { [DispId(0x6803000B), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+        public virtual extern System.DateTime StartDate {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_StartDate([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref System.DateTime p0);
         
-        [DispId(0x6803000A)]
-        public virtual extern DateTime ExpiryDate { [DispId(0x6803000A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
+        public virtual extern System.DateTime ExpiryDate {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027082)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_ExpiryDate([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref System.DateTime p0);
         
-        [DispId(0x68030009)]
-        public virtual extern mbrMembershipStatus Status { [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+        public virtual extern mbrMembershipStatus Status {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Status([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute()] ref mbrMembershipStatus p0);
         
-        [DispId(0x68030007)]
-        public virtual extern string CreatedBy { [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+        public virtual extern string CreatedBy {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_CreatedBy([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.OutAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
         
-        [DispId(0x68030005)]
-        public virtual extern string UpdatedBy { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        public virtual extern string UpdatedBy {
+            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

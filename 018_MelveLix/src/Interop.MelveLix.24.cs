@@ -158,37 +158,15 @@ namespace MelveLix
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030026)]
         public virtual extern void SaveWithTransaction([In, Out, MarshalAs(UnmanagedType.Interface)] ref ADODB.Connection adoConnection);
-        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        public virtual extern DorteTo.DatabaseItemStateEnum State {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
-        public virtual extern int RowVersion {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
-        public virtual extern string Key {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
-            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
-        public virtual extern string ID {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
-            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
-        public virtual extern System.DateTime CreatedDate {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            get;
-        }
+        [DispId(0x68030001)]
+        public virtual extern DorteTo.DatabaseItemStateEnum State { [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x68030002)]
+        public virtual extern int RowVersion { [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6803001B)]
+        public virtual extern string Key { [DispId(0x6803001B), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x6803001A)]
+        public virtual extern string ID { [DispId(0x6803001A), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030005)]
+        public virtual extern DateTime CreatedDate { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 #pragma warning disable 1591
 
 namespace MelveLix

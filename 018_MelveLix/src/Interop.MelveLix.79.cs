@@ -16,33 +16,37 @@ namespace MelveLix
 		/// COM interface and its DispId; changing a DispId breaks the binding to the registered
 		/// type library.
 		/// </summary>
-      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-      [DispId(1745027078)]
-      [return: MarshalAs(UnmanagedType.BStr)]
-      public virtual extern string get_ChannelID();
-      [DispId(1745027078)]
-      public virtual extern void set_ChannelID(
-         [MarshalAs(UnmanagedType.BStr)][In][Out] ref string val);
-      [DispId(1745027077)]
-      public virtual extern short get_Covers();
-      [DispId(1745027077)]
-      public virtual extern void set_Covers(
-         [In][Out] ref short val);
-      [DispId(1745027076)]
-      public virtual extern short get_Parties();
-      [DispId(1745027076)]
-      public virtual extern void set_Parties(
-         [In][Out] ref short val);
-      [DispId(1745027075)]
-      public virtual extern short get_TSCovers();
-      [DispId(1745027075)]
-      public virtual extern void set_TSCovers(
-         [In][Out] ref short val);
-      [DispId(1745027074)]
-      public virtual extern short get_TSParties();
-      [DispId(1745027074)]
-      public virtual extern void set_TSParties(
-         [In][Out] ref short val);
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_ChannelID();
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_ChannelID([In][Out][MarshalAs(UnmanagedType.BStr)] ref string val);
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern short get_Covers();
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Covers([In][Out] ref short val);
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern short get_Parties();
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Parties([In][Out] ref short val);
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern short get_TSCovers();
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_TSCovers([In][Out] ref short val);
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern short get_TSParties();
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_TSParties([In][Out] ref short val);
 		/// <summary>
 		/// Delete and Terminate use DispIds outside the property range, so they are methods on the
 		/// COM interface and not property accessors.
@@ -50,10 +54,12 @@ namespace MelveLix
 		[DispId(1610809353)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Delete();
-      [DispId(1745027072)]
-      public virtual extern DorteTo.DatabaseItemStateEnum get_State();
-      [DispId(1745027072)]
-      public virtual extern void set_State([In][Out] ref DorteTo.DatabaseItemStateEnum val);
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern DorteTo.DatabaseItemStateEnum get_State();
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_State([In][Out] ref DorteTo.DatabaseItemStateEnum val);
 		[DispId(1610809355)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Terminate();

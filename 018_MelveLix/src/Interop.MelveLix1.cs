@@ -129,12 +129,34 @@ namespace MelveLix
         [DispId(1610809366)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern TemplateTSBlocks Clone();
-        [DispId(0x68030001)]
-        public virtual extern DatabaseItemStateEnum State { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] get; }
-        [DispId(0x68030003)]
-        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] get; }
+
+        [DispId(1745027073)]
+        public virtual extern DatabaseItemStateEnum State
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            get;
+        }
+
+        [DispId(1745027075)]
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            get;
+        }
+
         [DispId(0)]
-        public virtual extern TemplateTSBlock this[[In, Out, MarshalAs(UnmanagedType.Struct)] object vntIndexKey] { [MethodImpl(MethodImplOptions.InternalCall), DispId(0), TypeLibFunc((short) 0x200)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern TemplateTSBlock this[
+                        [In(), Out(), MarshalAs(UnmanagedType.Struct)] 
+                        object vntIndexKey]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(0)]
+            [TypeLibFunc(((short)(512)))]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
     }
 }
 

@@ -261,39 +261,39 @@ namespace MelveLix
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809361)]
         public virtual extern void Load([In][MarshalAs(UnmanagedType.BStr)] string strSiteID, [In][MarshalAs(UnmanagedType.BStr)] string strGuestID);
-        [DispId(0x68030012)]
-        public virtual extern string VIPStatus { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012)] get; }
-        [DispId(0x68030009)]
-        public virtual extern string Town { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009)] get; }
-        [DispId(0x68030002)]
-        public virtual extern string Title { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)] get; }
-        [DispId(0x6803000d)]
-        public virtual extern string Telephone { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000d)] get; }
-        [DispId(0x68030005)]
-        public virtual extern string Surname { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030005)] get; }
-        [DispId(0x68030001)]
-        public virtual extern string SiteID { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] get; }
-        [DispId(0x6803000b)]
-        public virtual extern string Postcode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000b)] get; }
-        [DispId(0x68030000)]
-        public virtual extern string PMSGuestID { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
-        [DispId(0x6803000e)]
-        public virtual extern string Mobile { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000e)] get; }
-        [DispId(0x68030003)]
-        public virtual extern string Initials { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030003)] get; }
-        [DispId(0x68030004)]
-        public virtual extern string Forename { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)] get; }
-        [DispId(0x6803000f)]
-        public virtual extern string Email { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000f)] get; }
-        [DispId(0x6803000a)]
-        public virtual extern string County { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000a)] get; }
-        [DispId(0x6803000c)]
-        public virtual extern string Country { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000c)] get; }
-        [DispId(0x68030008)]
-        public virtual extern string Address3 { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)] get; }
-        [DispId(0x68030007)]
-        public virtual extern string Address2 { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007)] get; }
-        [DispId(0x68030006)]
-        public virtual extern string Address1 { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)] get; }
+        [DispId(1745027090)]
+        public virtual extern string VIPStatus { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027090)] get; }
+        [DispId(1745027081)]
+        public virtual extern string Town { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027081)] get; }
+        [DispId(1745027074)]
+        public virtual extern string Title { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027074)] get; }
+        [DispId(1745027085)]
+        public virtual extern string Telephone { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027085)] get; }
+        [DispId(1745027077)]
+        public virtual extern string Surname { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027077)] get; }
+        [DispId(1745027073)]
+        public virtual extern string SiteID { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027073)] get; }
+        [DispId(1745027083)]
+        public virtual extern string Postcode { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027083)] get; }
+        [DispId(1745027072)]
+        public virtual extern string PMSGuestID { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027072)] get; }
+        [DispId(1745027086)]
+        public virtual extern string Mobile { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027086)] get; }
+        [DispId(1745027075)]
+        public virtual extern string Initials { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027075)] get; }
+        [DispId(1745027076)]
+        public virtual extern string Forename { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027076)] get; }
+        [DispId(1745027087)]
+        public virtual extern string Email { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027087)] get; }
+        [DispId(1745027082)]
+        public virtual extern string County { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027082)] get; }
+        [DispId(1745027084)]
+        public virtual extern string Country { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027084)] get; }
+        [DispId(1745027080)]
+        public virtual extern string Address3 { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027080)] get; }
+        [DispId(1745027079)]
+        public virtual extern string Address2 { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027079)] get; }
+        [DispId(1745027078)]
+        public virtual extern string Address1 { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)][DispId(1745027078)] get; }
     }
 }

@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 namespace MelveLix {
 
 	/// <summary>
@@ -480,208 +477,210 @@ namespace MelveLix {
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispIdAttribute(0x60030263)]
 		public virtual extern void MarkAsSeatedEx([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref MelveLix.Session oSession);
-	    [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1745027631)]
-        public virtual extern void set_ValidateAsNewWalkIn([In, Out] ref bool p0);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1745027348)]
-        public virtual extern void set_IgnorePreOrderValidation([In, Out] ref bool p0);
-        [DispId(1745027632)]
-        public virtual extern bool WalkInWaitlisted
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027632)]
-            get;
-        }
-        [DispId(1745027072)]
-        public virtual extern bool WalkInReservation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027072)]
-            [param: In]
-            set;
-        }
-        [DispId(1745027073)]
-        public virtual extern int TotalCovers
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027073)]
-            get;
-        }
-        [DispId(1745027222)]
-        public virtual extern short SessionTypeID
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027222)]
-            get;
-        }
-        [DispId(1745027179)]
-        public virtual extern bool SessionChange
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027179)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027179)]
-            [param: In]
-            set;
-        }
-        [DispId(1745027095)]
-        public virtual extern SeatingInformation SeatingInformation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027095)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027685)]
-        public virtual extern ResvnEngSaveResponse SaveResponse
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027685)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027109)]
-        public virtual extern ReservationStatusType ReservationStatusTypeID
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027109)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027109)]
-            [param: In]
-            set;
-        }
-        [DispId(1745027099)]
-        public virtual extern DateTime PredictedArrival
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027099)]
-            get;
-        }
-        [DispId(1745027686)]
-        public virtual extern Charge PendingCharge
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027686)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027584)]
-        public virtual extern bool NewWalkinReservation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027584)]
-            get;
-        }
-        [DispId(1745027080)]
-        public virtual extern string Key
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027080)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
-        [DispId(1745027100)]
-        public virtual extern Reservation InternalUseReservation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027100)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027083)]
-        public virtual extern string ID
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027083)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-        }
-        [DispId(1745027684)]
-        public virtual extern bool HasUnAuthdPaymentToken
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027684)]
-            get;
-        }
-        [DispId(1745027097)]
-        public virtual extern ExternalInformation ExternalInformation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027097)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027098)]
-        public virtual extern Reservation ExistingReservation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027098)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027090)]
-        public virtual extern DinerDeDuplicater Duplicates
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027090)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027093)]
-        public virtual extern DinerDetails DinerDetails
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027093)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027094)]
-        public virtual extern DepositDetails DepositDetails
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027094)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027077)]
-        public virtual extern bool Deleted
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027077)]
-            get;
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027077)]
-            [param: In]
-            set;
-        }
-        [DispId(1745027091)]
-        public virtual extern SeatingMatchInfo AvailableTables
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027091)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-        [DispId(1745027092)]
-        public virtual extern AvailabilityEnum Available
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027092)]
-            get;
-        }
-        [DispId(1745027096)]
-        public virtual extern AdditionalInformation AdditionalInformation
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027096)]
-            [return: MarshalAs(UnmanagedType.Interface)]
-            get;
-        }
-    }
+
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(0x6803022F)]
+		public virtual extern void set_ValidateAsNewWalkIn([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool p0);
+
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030114)]
+		public virtual extern void set_IgnorePreOrderValidation([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool p0);
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030230)]
+		public virtual extern bool WalkInWaitlisted {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030230)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030000)]
+		public virtual extern bool WalkInReservation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030000)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030000)]
+			[param: System.Runtime.InteropServices.In()]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030001)]
+		public virtual extern int TotalCovers {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030001)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030096)]
+		public virtual extern short SessionTypeID {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030096)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x6803006B)]
+		public virtual extern bool SessionChange {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x6803006B)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x6803006B)]
+			[param: System.Runtime.InteropServices.In()]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030017)]
+		public virtual extern MelveLix.SeatingInformation SeatingInformation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030017)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030265)]
+		public virtual extern MelveLix.ResvnEngSaveResponse SaveResponse {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030265)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030025)]
+		public virtual extern MelveLix.ReservationStatusType ReservationStatusTypeID {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030025)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030025)]
+			[param: System.Runtime.InteropServices.In()]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x6803001B)]
+		public virtual extern System.DateTime PredictedArrival {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x6803001B)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030266)]
+		public virtual extern MelveLix.Charge PendingCharge {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030266)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030200)]
+		public virtual extern bool NewWalkinReservation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030200)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030008)]
+		public virtual extern string Key {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030008)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x6803001C)]
+		public virtual extern MelveLix.Reservation InternalUseReservation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x6803001C)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x6803000B)]
+		public virtual extern string ID {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x6803000B)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030264)]
+		public virtual extern bool HasUnAuthdPaymentToken {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030264)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030019)]
+		public virtual extern MelveLix.ExternalInformation ExternalInformation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030019)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x6803001A)]
+		public virtual extern MelveLix.Reservation ExistingReservation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x6803001A)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030012)]
+		public virtual extern MelveLix.DinerDeDuplicater Duplicates {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030012)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030015)]
+		public virtual extern MelveLix.DinerDetails DinerDetails {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030015)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030016)]
+		public virtual extern MelveLix.DepositDetails DepositDetails {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030016)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030005)]
+		public virtual extern bool Deleted {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030005)]
+			get;
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030005)]
+			[param: System.Runtime.InteropServices.In()]
+			set;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030013)]
+		public virtual extern MelveLix.SeatingMatchInfo AvailableTables {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030013)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030014)]
+		public virtual extern MelveLix.AvailabilityEnum Available {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030014)]
+			get;
+		}
+
+		[System.Runtime.InteropServices.DispIdAttribute(0x68030018)]
+		public virtual extern MelveLix.AdditionalInformation AdditionalInformation {
+			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+			[System.Runtime.InteropServices.DispIdAttribute(0x68030018)]
+			get;
+		}
+	}
 }
