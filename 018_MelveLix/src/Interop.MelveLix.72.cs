@@ -102,7 +102,7 @@ namespace MelveLix {
         }
         
         /// <summary>
-        /// Each optional right is passed by reference and defaults to URNotDefined. Callers may
+        /// Each optional right is passed by reference and defaults to -1 (no right). Callers may
         /// therefore pass just one right, or any number up to five.
         /// </summary>
         [DispId(1610809374)]
@@ -197,7 +197,7 @@ namespace MelveLix {
         
         /// <summary>
         /// Unlike WithRightOnDescendant, all five rights here are required parameters with no
-        /// defaults. Callers must supply every one, with URNotDefined filling any unused slot.
+        /// defaults. Callers must supply every one, with -1 (no right) filling any unused slot.
         /// </summary>
         [DispId(1610809454)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -357,8 +357,8 @@ namespace MelveLix {
         
         /// <summary>
         /// Getter of the parameterised property OBMStatus. It takes two by-ref
-        /// interface arguments and is read-only, so it is used as figures[ref limits, ref
-        /// reservation]. Both variables may be replaced by the callee.
+        /// interface arguments and is read-only, so it is called as figures.get_OBMStatus(ref
+        /// limits, ref reservation). Both variables may be replaced by the callee.
         /// </summary>
         [DispId(1745027072)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]  [return: MarshalAs(UnmanagedType.Interface)]

@@ -150,7 +150,7 @@ namespace MelveLix
         [DispId(1745027073)]
         string ToString { [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)][return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
-        /// The getter of the parameterised property OBMStatus and takes both arguments by ref. Callers
+        /// The getter of the parameterised property OBMStatus; it takes both arguments by ref. Callers
         /// must therefore hold them in variables, and either variable may be replaced by the call.
         /// </summary>
         [DispId(1745027072)]

@@ -15,10 +15,13 @@ namespace MelveLix {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ReservationChargeClass : _ReservationCharge, ReservationCharge {
         
+        // Marshalled as a 4-byte integer, so the enum's underlying values must stay equal to
+        // the COM enum's values.
         [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern avLedgerType get_LedgerType();
         [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_LedgerType([In, Out] ref avLedgerType p0);
+        public virtual extern void set_LedgerType([MarshalAs(UnmanagedType.I4), In, Out] ref avLedgerType p0);
         
         /// <summary>
         /// The connection is passed by reference and is optional; when it is omitted, the interop

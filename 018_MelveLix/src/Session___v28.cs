@@ -697,12 +697,12 @@ namespace MelveLix {
         /// Type: Boolean<br />
         /// Per-parameter attributes: In
         /// </param>
-        [DispId(1745027092)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
         // Takes the reservation by reference, so the callee can replace the reference the caller
         // holds. When blnForceRefresh is omitted it defaults to true in C#, so every plain read
         // asks for a refresh unless the caller passes false.
+        [DispId(1745027092)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
         OBMFigures get_OBMFigures([In()] [Optional()] [MarshalAs(UnmanagedType.Interface)] ref Reservation objIgnoreThisReservation, 
                 [In()] bool blnForceRefresh = true);
         

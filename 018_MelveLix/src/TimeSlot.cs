@@ -104,8 +104,8 @@ namespace MelveLix
         }
 
         /// <summary>
-        /// Getter of the parameterised property OBMFigures rather than Item, so callers reach it
-        /// as a parameterised property. Session and the reservation pass by reference ([In][Out]),
+        /// Getter of the parameterised property OBMFigures, declared as a method, so callers call
+        /// get_OBMFigures(...). Session and the reservation pass by reference ([In][Out]),
         /// so the callee may replace the caller's objects. blnForceRefresh defaults to true, so a
         /// call that omits it recomputes rather than reusing earlier figures.
         /// </summary>
