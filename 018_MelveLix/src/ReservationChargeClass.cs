@@ -31,18 +31,20 @@ namespace MelveLix {
         public virtual extern void Save([In(), Out()][MarshalAs(UnmanagedType.Interface), Optional()] ref ADODB.Connection adoConnection);
         
         [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern avPaymentBasis get_PaymentBasis();
         [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_PaymentBasis([In, Out] ref avPaymentBasis p0);
+        public virtual extern void set_PaymentBasis([MarshalAs(UnmanagedType.I4), In, Out] ref avPaymentBasis p0);
         
         /// <summary>
         /// Crosses as I4 like the other basis and ledger enums, so changing the enum's underlying
         /// type breaks the call.
         /// </summary>
         [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern avChargeBasis get_ChargeBasis();
         [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ChargeBasis([In, Out] ref avChargeBasis p0);
+        public virtual extern void set_ChargeBasis([MarshalAs(UnmanagedType.I4), In, Out] ref avChargeBasis p0);
         
         [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
