@@ -21,7 +21,6 @@ namespace POSMessagingServer
         private string mstrClosedUserGroup;
         private string mstrClientName;
         private long mlngSequenceNumber;
-        private int mintHeartBeats;
 
         /// <summary>Port 0 picks a free port; Port then gives it.</summary>
         public POSMessagingServer(int intPort, TextWriter objOutput)
@@ -40,11 +39,6 @@ namespace POSMessagingServer
         public string ClientName
         {
             get { return mstrClientName; }
-        }
-
-        public int HeartBeats
-        {
-            get { return mintHeartBeats; }
         }
 
         /// <summary>
@@ -110,7 +104,6 @@ namespace POSMessagingServer
             {
                 mstrClosedUserGroup = objMessage.ClosedUserGroup;
                 mstrClientName = objMessage.FullyQualifiedClientName;
-                Interlocked.Increment(ref mintHeartBeats);
                 mobjOutput.WriteLine("heartbeat from " + mstrClientName);
                 mobjHeartBeat.Set();
                 return new DranezaPOSSuccessMessage("");

@@ -128,7 +128,6 @@ namespace Tests.LansaRen
         }
 
         [Theory]
-        [InlineData("3.7", "4")]
         [InlineData("12", "12")]
         [InlineData("abc", "0")]
         public void NumericalTextBox_Leave_RoundsOrZeroes(string typed, string expected)

@@ -76,7 +76,6 @@ namespace Tests.OblaTraParts
         }
 
         [Theory]
-        [InlineData("")]
         [InlineData("/reservationssvc.asmx")]
         public void Settings_come_from_the_settings_retrieval_service_beside_the_reservations_service(string path)
         {

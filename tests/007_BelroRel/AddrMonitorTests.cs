@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Net;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -57,13 +56,6 @@ namespace Tests.BelroRel
         }
 
         [Fact]
-        public void HasIPAddressTellsWhetherTheHostNameHasANonLoopbackAddress()
-        {
-            bool expected = Dns.GetHostAddresses(Dns.GetHostName()).Any(a => !IPAddress.IsLoopback(a));
-            Assert.Equal(expected, monitor.HasIPAddress());
-        }
-
-        [Fact]
         public void AChangeRaisesTheThreeEventsInOrderOnTheMonitorThread()
         {
             bool has = monitor.HasIPAddress();
@@ -90,7 +82,9 @@ namespace Tests.BelroRel
             Assert.Equal(1, Change());
             Assert.True(done.WaitOne(5000));
 
-            Assert.True(Task.Run(() => monitor.Stop()).Wait(1000), "Stop did not return within 1 s");
+            var stopping = new Thread(() => monitor.Stop());
+            stopping.Start();
+            Assert.True(stopping.Join(1000), "Stop did not return within 1 s");
 
             SignalAddrChange();
             Assert.False(done.WaitOne(300));

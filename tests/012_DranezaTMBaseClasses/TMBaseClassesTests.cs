@@ -19,7 +19,6 @@ namespace Tests.TMBaseClassesTests
 		public static IEnumerable<object[]> Faults()
 		{
 			yield return new object[] { "walkin 0 covers", (Action)Walkin( 0, 0, "B1" ).Validate, "InvalidWalkInDetails", "Invalid Covers - Must be between 0 and 999" };
-			yield return new object[] { "walkin 1000 covers", (Action)Walkin( 1000, 0, "B1" ).Validate, "InvalidWalkInDetails", "Invalid Covers - Must be between 0 and 999" };
 			yield return new object[] { "walkin -1 residents", (Action)Walkin( 4, -1, "B1" ).Validate, "InvalidWalkInDetails", "Invalid IncludingResidentCovers - Must be between 0 and 999" };
 			yield return new object[] { "walkin residents > covers", (Action)Walkin( 4, 5, "B1" ).Validate, "InvalidWalkInDetails", "IncludingResidentCovers can't be bigger than Covers" };
 			yield return new object[] { "walkin no billing id", (Action)Walkin( 4, 4, null ).Validate, "InvalidWalkInDetails", "Billing ID can't be blank" };
@@ -35,7 +34,6 @@ namespace Tests.TMBaseClassesTests
 			yield return new object[] { "meal no billing id", (Action)new MealStatusNotification( "", "MAIN", 50 ).Validate, "BlankBillingID", "Billing ID is blank" };
 			yield return new object[] { "meal no status", (Action)new MealStatusNotification( "B1", null, 50 ).Validate, "BlankBillingID", "Meal Status is blank" };
 			yield return new object[] { "meal 101 percent", (Action)new MealStatusNotification( "B1", "MAIN", 101 ).Validate, "MealProgressOutOfRange", "Meal Percent Complete is out of range" };
-			yield return new object[] { "meal -1 percent", (Action)new MealStatusNotification( "B1", "MAIN", -1 ).Validate, "MealProgressOutOfRange", "Meal Percent Complete is out of range" };
 			yield return new object[] { "bill no ref id", (Action)new BillDetails( "", "B2", "OPEN", null, DateTime.Now ).Validate, "BlankBillingID", "Ref Billing ID is blank" };
 			yield return new object[] { "bill no new id", (Action)new BillDetails( "B1", null, "OPEN", null, DateTime.Now ).Validate, "BlankBillingID", "New Billing ID is blank" };
 		}

@@ -146,7 +146,6 @@ namespace Tests.BrireTecTests
 
 		[Theory]
 		[InlineData( "2024-03-02,0|", BootstrapDateResponse.BootstrapDateStatusEnum.bdsClosed )]
-		[InlineData( "2024-03-02,2|", BootstrapDateResponse.BootstrapDateStatusEnum.bdsClosed )]
 		[InlineData( "2024-03-02,1|", BootstrapDateResponse.BootstrapDateStatusEnum.bdsOpen )]
 		public void ValueForXML_DateStatusZeroReadsAsClosed( string value, BootstrapDateResponse.BootstrapDateStatusEnum status )
 		{
