@@ -48,7 +48,7 @@ namespace Tests.AvHIDKeyboardReader
                 {
                     KeyboardStandIn.Type(1, keys);
                     Assert.True(KeyboardStandIn.PumpUntil(() => cards.Count == 1));
-                    KeyboardStandIn.PumpUntil(() => keys_up >= keys.Length + 1, 1000);
+                    KeyboardStandIn.PumpUntil(() => keys_up >= keys.Length + 1 + keys.Count(c => c == '?'), 1000); // '?' has a Shift key-up too
                 }
                 finally
                 {
