@@ -166,105 +166,104 @@ namespace MelveLix
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027211)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern Resources get_ResourcesByIDList([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string strIDList, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ItemsOfClass = "");
-        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
-        public virtual extern MelveLix.Resources SitesWithSalesAndCatering {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+        public virtual extern Resources SitesWithSalesAndCatering {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027078)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
-        public virtual extern MelveLix.Resources SitesWithFidelio {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+        public virtual extern Resources SitesWithFidelio {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027079)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
-        public virtual extern MelveLix.Resources Sites {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027113)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+        public virtual extern Resources Sites {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027113)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
-        public virtual extern MelveLix.Resources Restaurants {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+        public virtual extern Resources Restaurants {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027081)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
         public virtual extern string MultiSelectToString {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027072)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027072)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
-        public virtual extern MelveLix.Resources Hotels {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+        public virtual extern Resources Hotels {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027080)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)]
         public virtual extern int Count {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027084)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027084)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027216)]
-        public virtual extern MelveLix.Resources Brands {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027216)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027216)]
+        public virtual extern Resources Brands {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027216)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
         public virtual extern bool AtLeastOneSiteHasSalesAndCatering {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         public virtual extern bool AtLeastOneSiteHasFidelio {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027074)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         public virtual extern bool AtLeastOneRestaurantInAHotel {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027077)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027112)]
         public virtual extern bool AtLeastOneHotelWithPMS {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027112)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027112)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027111)]
         public virtual extern bool AtLeastOneHotelWithConferenceSystem {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027111)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(1745027185)]
-        public virtual extern MelveLix.AppDateRanges ApplicationDateRanges {
-            [System.Runtime.InteropServices.DispIdAttribute(1745027185)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(1745027185)]
+        public virtual extern AppDateRanges ApplicationDateRanges {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(1745027185)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
-        [System.Runtime.InteropServices.DispIdAttribute(0)]
-        public virtual extern MelveLix.Resource this[[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] {
-            // TypeLibFunc 512 marks this accessor as the default collection element.
-            [System.Runtime.InteropServices.DispIdAttribute(0)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(512)))]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+        public virtual extern Resource this[[global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vntIndexKey] {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [global::System.Runtime.InteropServices.DispIdAttribute(0)]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FUiDefault)]
+            [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
     }

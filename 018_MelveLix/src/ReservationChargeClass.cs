@@ -17,10 +17,10 @@ namespace MelveLix {
         
         // Marshalled as a 4-byte integer, so the enum's underlying values must stay equal to
         // the COM enum's values.
-        [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027084), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern avLedgerType get_LedgerType();
-        [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027084), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_LedgerType([MarshalAs(UnmanagedType.I4), In, Out] ref avLedgerType p0);
         
         /// <summary>
@@ -30,26 +30,26 @@ namespace MelveLix {
         [DispId(1610809365)]
         public virtual extern void Save([In(), Out()][MarshalAs(UnmanagedType.Interface), Optional()] ref ADODB.Connection adoConnection);
         
-        [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027081), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern avPaymentBasis get_PaymentBasis();
-        [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027081), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_PaymentBasis([MarshalAs(UnmanagedType.I4), In, Out] ref avPaymentBasis p0);
         
         /// <summary>
         /// Crosses as I4 like the other basis and ledger enums, so changing the enum's underlying
         /// type breaks the call.
         /// </summary>
-        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027080), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern avChargeBasis get_ChargeBasis();
-        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027080), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ChargeBasis([MarshalAs(UnmanagedType.I4), In, Out] ref avChargeBasis p0);
         
-        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027079), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_Description();
-        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027079), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Description([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         
         /// <summary>
@@ -57,35 +57,36 @@ namespace MelveLix {
         /// places survive; 12.34567 arrives as 12.3457, and values beyond the CURRENCY range fail
         /// to convert.
         /// </summary>
-        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027078), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Currency)]
         public virtual extern decimal get_UnitPrice();
-        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027078), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_UnitPrice([MarshalAs(UnmanagedType.Currency), In, Out] ref decimal p0);
         
         /// <summary>
         /// Units cross as an 8-byte double, unlike the currency-typed price and amount, so
         /// fractional units are kept at double precision.
         /// </summary>
-        [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027077), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.R8)]
         public virtual extern double get_Units();
-        [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Units([In, Out] ref double p0);
+        [DispId(1745027077), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Units([MarshalAs(UnmanagedType.R8), In, Out] ref double p0);
         
         /// <summary>
         /// Same CURRENCY marshalling as UnitPrice, so the four-decimal limit and range limit apply
         /// here too.
         /// </summary>
-        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Currency)]
         public virtual extern decimal get_Amount();
-        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027076), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Amount([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p0);
         
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027075), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_CurrencyCodeToCharge();
-        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027075), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_CurrencyCodeToCharge([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
     }
 }

@@ -14,28 +14,28 @@ namespace MelveLix {
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ReservationChitClass : _ReservationChit, ReservationChit {
         
-        [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027089), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ReceiptPrinter get_ReceiptPrinter();
-        [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027089), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_ReceiptPrinter([MarshalAs(UnmanagedType.Interface), In, Out] ref ReceiptPrinter p0);
         
-        [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027088), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_Document();
-        [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027088), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Document([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         
-        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027087), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_DocumentName();
-        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027087), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_DocumentName([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         
-        [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027086), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_PrinterName();
-        [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027086), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_PrinterName([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         
         /// <summary>
