@@ -298,6 +298,7 @@ namespace AvDeviceReader
             {
                 _hidKeyBoardManager.StopListening();
                 _hidKeyBoardManager.DeviceDataReceived -= OnDataReceived;
+                _hidKeyBoardManager.DeviceActive -= OnKeyboardDeviceIsActive;
                 _hidKeyBoardManager = null;
             }
         }//StopListeningToKeyboards()     
@@ -349,6 +350,10 @@ namespace AvDeviceReader
 
         protected virtual void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                StopListening();
+            }
         }
 
     }//AvDevicesManager
