@@ -64,7 +64,7 @@ namespace Draneza.POSMessagingClientObjs
                     SocketType.Stream, ProtocolType.Tcp);
 
                 // Create IPAddress and port
-                pIPaddress = Dns.GetHostEntry(strRemoteHost).AddressList[0];
+                pIPaddress = Dns.GetHostEntry(strRemoteHost).AddressList.First(a => a.AddressFamily == AddressFamily.InterNetwork);
                 // Int32.Parse throws on a null or non-numeric port, for example when the config
                 // key is missing.
                 pIntPort = Int32.Parse(strRemotePort);
