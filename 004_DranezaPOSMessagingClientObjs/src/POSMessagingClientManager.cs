@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Net;
 using System.Net.Sockets;
@@ -270,9 +271,9 @@ namespace Draneza.POSMessagingClientObjs
 					{
 						mobjAppControl.LogMessage("Draneza POS Client Messaging Service", "Connecting to Server.", MessageType.mtDebug);
 						oNewConn = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-						// Uses only the first address the lookup returns. A failed lookup or
+						// Uses only the first IPv4 address the lookup returns. A failed lookup or
 						// connect goes to the catch below and is retried.
-						objIPAddress = System.Net.Dns.GetHostEntry(mobjAppControl.RemoteHost).AddressList[0];
+						objIPAddress = System.Net.Dns.GetHostEntry(mobjAppControl.RemoteHost).AddressList.First(a => a.AddressFamily == AddressFamily.InterNetwork);
 						iPortNo = mobjAppControl.RemotePort;
 						objIpEndPoint = new IPEndPoint(objIPAddress,iPortNo);
 						oNewConn.Connect(objIpEndPoint);
