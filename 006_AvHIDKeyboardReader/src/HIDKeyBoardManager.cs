@@ -219,6 +219,10 @@ namespace AvHIDKeyboardReader
                                 CardNumberGenerateComplete(device);
                                 break;
 
+                            case 16: //VK_SHIFT
+                                break;
+                            case 191: //? VK_OEM_2 - end of track 2 data
+                                break;
                             case 186: //; VK_OEM_1 - start of track 2 data
                                 StartCardNumberGenerate(device);
                                 break;

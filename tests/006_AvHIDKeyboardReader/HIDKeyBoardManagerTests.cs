@@ -32,6 +32,7 @@ namespace Tests.AvHIDKeyboardReader
         [Theory]
         [InlineData(DeviceInterfaceType.avditKeyboard_emulator_v1, "12;345=6", "345", "12;345=6\r")] // keys before ';' are in the raw data only
         [InlineData(DeviceInterfaceType.avditKeyboard_emulator_v1, ";777", "777", ";777\r")]        // no separator: all of it
+        [InlineData(DeviceInterfaceType.avditKeyboard_emulator_v1, ";777?", "777", ";777?\r")]      // the end sentinel and its Shift are not card data
         [InlineData(DeviceInterfaceType.avditMagCR_v1, "9;5678=12?", "567812", "9;5678=12?")]     // ';' restarts; digits only; '?' ends
         public void KeyUpsAreDecodedAsTheInterfaceModeSays(DeviceInterfaceType mode, string keys, string card, string raw)
         {
