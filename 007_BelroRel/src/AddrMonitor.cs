@@ -26,6 +26,12 @@ namespace BelroRel
         [DllImport("Iphlpapi.dll", SetLastError = true)]
         public static extern uint NotifyAddrChange(ref IntPtr Handle, ref NativeOverlapped overlapped);
 
+        /// <summary>
+        /// See Win32 API: CancelIPChangeNotify
+        /// </summary>
+        [DllImport("Iphlpapi.dll", SetLastError = true)]
+        private static extern bool CancelIPChangeNotify(ref NativeOverlapped overlapped);
+
         #endregion
         #region Constants
 
@@ -284,7 +290,10 @@ namespace BelroRel
                     if (WaitHandle.WaitAny(m_aoEvents) == 0)
                         NotifyAddressChange(this.HasIPAddress());
                     else
+                    {
+                        CancelIPChangeNotify(ref overlapped);
                         break;
+                    }
                 }
             }
             catch (System.Exception ex)
@@ -340,11 +349,13 @@ namespace BelroRel
 
             // Handlers run on the monitor thread in this order: AddrChangedEvent, OnAddrChange,
             // OnAddrChange2. All three get the same HasIPAddress result from a single lookup.
-            if (m_onAddrChange != null)
-                m_onAddrChange();
+            OnAddrChangeEventHandler h1 = m_onAddrChange;
+            if (h1 != null)
+                h1();
 
-            if (m_onAddrChange2 != null)
-                m_onAddrChange2(hasIPAddress);
+            OnAddrChangeEventHandler2 h2 = m_onAddrChange2;
+            if (h2 != null)
+                h2(hasIPAddress);
 
         }
 

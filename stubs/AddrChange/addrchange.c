@@ -1,11 +1,13 @@
 /*
- * Stand-in for Iphlpapi.dll's NotifyAddrChange (Windows IP Helper), for Mono on Linux.
+ * Stand-in for Iphlpapi.dll's NotifyAddrChange and CancelIPChangeNotify (Windows IP Helper),
+ * for Mono on Linux.
  * Mapped in for the example and the tests only, by BelroRel.dll.config (Mono dllmap).
  *
  * NotifyAddrChange(&handle, &overlapped) registers the calling thread for the next change of the
  * machine's addresses and returns ERROR_IO_PENDING; on that change overlapped.hEvent is set.
  * A change is a netlink RTM_NEWADDR / RTM_DELADDR message (IPv4 or IPv6), or a call of
  * SignalAddrChange(), through which a test tells the stand-in that a change happened.
+ * CancelIPChangeNotify(&overlapped) drops the registration made with that overlapped.
  * As on Windows, a registration is dropped when the thread that made it ends.
  * hEvent is a Mono wait handle: it is set through Mono's own NativeEventCalls.SetEvent_internal.
  */
@@ -170,4 +172,19 @@ unsigned int NotifyAddrChange(void **Handle, OVERLAPPED *overlapped)
 
 	*Handle = overlapped->hEvent;
 	return ERROR_IO_PENDING;
+}
+
+/* Drops the registration made with this overlapped; returns 0 when there is none. */
+int CancelIPChangeNotify(OVERLAPPED *overlapped)
+{
+	int i, j = 0;
+
+	pthread_mutex_lock(&lock);
+	for (i = 0; i < npending; i++)
+		if (pending[i].event != overlapped->hEvent)
+			pending[j++] = pending[i];
+	i = npending - j;
+	npending = j;
+	pthread_mutex_unlock(&lock);
+	return i > 0;
 }
