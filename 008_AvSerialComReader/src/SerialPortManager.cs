@@ -14,7 +14,7 @@ namespace AvSerialComReader
 	internal static class EventExtensions
 	{
 		/// <summary>
-		/// Returns the last handler's return value, or null when there are no handlers.
+		/// Returns the last handler's return value, or null when there are no handlers or it runs on a UI thread.
 		/// </summary>
 		public static object Raise(this MulticastDelegate multicastDelegate, object sender, DeviceArgs e)
 		{
@@ -32,9 +32,10 @@ namespace AvSerialComReader
 				{
 					if ((handler.Target is System.ComponentModel.ISynchronizeInvoke syncInvoke) && syncInvoke.InvokeRequired)
 					{
-						// BeginInvoke followed by EndInvoke blocks the serial port's event thread
-						// until the handler has finished on its owner's UI thread.
-						retVal = syncInvoke.EndInvoke(syncInvoke.BeginInvoke(handler, new[] { sender, e }));
+						// BeginInvoke queues the handler on its owner's UI thread without blocking
+						// the serial port's event thread.
+						syncInvoke.BeginInvoke(handler, new[] { sender, e });
+						retVal = null;
 					}
 					else
 					{
