@@ -140,7 +140,18 @@ namespace BiDirectionalConnection
 			{
 				while( _queue.Count > 0 )
 				{
-					HttpMessage request = (HttpMessage)_queue.Dequeue();
+					HttpMessage request = null;
+					lock( _queue.SyncRoot )
+					{
+						if( _queue.Count > 0 )
+						{
+							request = (HttpMessage)_queue.Dequeue();
+						}
+					}
+					if( request == null )
+					{
+						break;
+					}
 					HttpMessage response = DelegateRequest( this, request );
 					response.CorrelationID = request.CorrelationID;
 					lock( this )
