@@ -252,7 +252,7 @@ namespace SolveVex.FennoTia
                             {
                                 mobjAppControl.LogMessage(mstrEventLogSource, "Connecting to Server.", MessageType.mtDebug);
                                 objSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                                IPAddress objRemoteAddress = Dns.GetHostEntry(mobjAppControl.RemoteHost).AddressList[0];
+                                IPAddress objRemoteAddress = Dns.GetHostEntry(mobjAppControl.RemoteHost).AddressList.First(a => a.AddressFamily == AddressFamily.InterNetwork);
                                 int intRemotePort = mobjAppControl.RemotePort;
                                 IPEndPoint objRemoteEndpoint = new IPEndPoint(objRemoteAddress, intRemotePort);
                                 objSocket.Connect(objRemoteEndpoint);
