@@ -133,9 +133,21 @@ namespace Tests.SmartCardAPITests
             {
                 terminal.Insert(Classic1K(new byte[] { 9, 8, 7, 6 }, new byte[] { 0xA0, 0xA1, 0xA2, 0xA3, 0xA4, 0xA5 }, "0000000000000000"));
 
-                Assert.Equal(AVCardInsertResult.avcirsReadSuccessfully, events.Inserted[0].Result);
+                Assert.Equal(AVCardInsertResult.avcirsFailedToRead, events.Inserted[0].Result);
                 Assert.Equal("09080706", events.Inserted[0].UID);
                 Assert.Equal("", events.Inserted[0].ResBoardCC);
+            });
+        }
+
+        [Fact]
+        public void Reader_ReportsACardThatIsNotMifareAsNotRecognized()
+        {
+            WithTerminal("Reader 3", (terminal, events) =>
+            {
+                terminal.Insert(new StandInCard(CardHexBytes("3B8F8001804F0CA0000003060300070000000000"), new byte[] { 1, 2, 3, 4 }, new byte[4][]));
+
+                Assert.Equal(AVCardInsertResult.avcirsCardNotRecognized, events.Inserted[0].Result);
+                Assert.Equal("Not a Mifare card", events.Inserted[0].Error);
             });
         }
 

@@ -356,13 +356,21 @@ namespace AVSmartCardReader
         /// <param name="aEventArgs">Event arguments containing the CardTerminalSlot.</param>
         public void InsertedEvent(object aSender, CardTerminalEventArgs aEventArgs)
         {
-            // Anything thrown while reading the card, or by a subscriber, is discarded. A card
-            // that fails identification therefore raises no CardInserted event at all.
+            // A failure while reading the card is reported as avcirsFailedToRead. Anything thrown
+            // by a subscriber is discarded.
             try
             {
                 CardInsertedEventArgs ci = new CardInsertedEventArgs();
 
-                ci = AccessMifareCard(aEventArgs.Slot);
+                try
+                {
+                    ci = AccessMifareCard(aEventArgs.Slot);
+                }
+                catch (Exception e)
+                {
+                    ci.Result = AVCardInsertResult.avcirsFailedToRead;
+                    ci.Error = e.Message;
+                }
 
                 if (InternalCardInserted != null)
                 {
@@ -437,8 +445,8 @@ namespace AVSmartCardReader
             
             if (result == CardActivationResult.Success)
             {
-                // Set before identification and kept unless an exception ends the method. A
-                // short-ATR card therefore returns with this result and no CardName or UID.
+                // Set before identification; later steps may replace it. A short-ATR card
+                // therefore returns with this result and no CardName or UID.
                 args.Result = AVCardInsertResult.avcirsReadSuccessfully;
             }
             else
@@ -470,7 +478,7 @@ namespace AVSmartCardReader
             }
 
             // Only CardTerminalException is caught and rewrapped here. Other exceptions (invalid
-            // ATR, not Mifare, key load, wrong read length) pass through after the finally block.
+            // ATR, key load, wrong read length) pass through after the finally block.
             try
             {
                 aCardSlot.BeginTransaction();
@@ -514,10 +522,12 @@ namespace AVSmartCardReader
                     DisplayText("Standard: " + mifareCard.Standard);
 
                     // Identification goes by the name the card edge reports. Any name without
-                    // "Mifare" ends the read with an exception.
+                    // "Mifare" ends the read as not recognized.
                     if (!mifareCard.CardName.Contains("Mifare"))
                     {
-                        throw new Exception("Not a Mifare card");
+                        args.Result = AVCardInsertResult.avcirsCardNotRecognized;
+                        args.Error = "Not a Mifare card";
+                        return args;
                     }
 
                     args.CardName = mifareCard.CardName;
@@ -557,6 +567,11 @@ namespace AVSmartCardReader
                         // Returns an empty string when authentication or reading fails. Mifare
                         // names matching neither branch leave ResBoardCC null.
                         args.ResBoardCC = GetResBoardCCFromMifare1K(mifareCard, keyNumber);
+                        if (args.ResBoardCC.Length == 0)
+                        {
+                            args.Result = AVCardInsertResult.avcirsFailedToRead;
+                            args.Error = "Can't read board data from card.";
+                        }
                     }
 
                     //...  Mifare Ultra light C
@@ -689,7 +704,7 @@ namespace AVSmartCardReader
             else
             {
                 // A wrong length throws instead of returning empty. The exception ends the card
-                // read with no CardInserted event.
+                // read with a failed-to-read result.
                 if (blockread.Length != bytesRequiredLength)
                     throw new Exception("Card returned unexpected number of bytes.");
 
