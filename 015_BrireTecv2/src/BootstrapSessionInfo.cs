@@ -52,10 +52,10 @@ namespace BrireTec.v2
 
         /// <summary>
         /// The wire form is "id,yyyy-MM-dd,ordinal,status,typeid", optionally followed by
-        /// ",first,last{slots}!unavailable!". The id cannot hold whitespace, and ordinal, status
-        /// and type ID must each be a single digit to match.
+        /// ",first,last{slots}!unavailable!". The id cannot hold whitespace, ordinal and type ID
+        /// must be digits, and status must be a single digit to match.
         /// </summary>
-        static readonly Regex XmlRegEx = new Regex(@"^(?<id>\S+),(?<date>\d\d\d\d-\d\d-\d\d),(?<ordinal>\d),(?<status>\d),(?<typeid>\d)(,(?<first>\d+),(?<last>\d+)(?<timeslots>\{.+\})?(?<unavailabletimeslots>!\S+!)?)?$", RegexOptions.Compiled);
+        static readonly Regex XmlRegEx = new Regex(@"^(?<id>\S+),(?<date>\d\d\d\d-\d\d-\d\d),(?<ordinal>\d+),(?<status>\d),(?<typeid>\d+)(,(?<first>\d+),(?<last>\d+)(?<timeslots>\{.+\})?(?<unavailabletimeslots>!\S+!)?)?$", RegexOptions.Compiled);
 
         public BootstrapSessionInfo()
         {

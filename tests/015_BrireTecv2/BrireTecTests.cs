@@ -142,6 +142,9 @@ namespace Tests.BrireTecTests
 			Assert.Equal( "GBP", charge.CurrencyCodeToCharge );
 			Assert.Equal( "Too late, sorry", lunch.UnavailableTimeSlots[0].UnavailableReasonDescription );
 			Assert.Null( back.Sessions[1].TimeSlots );
+
+			var twoDigits = new BootstrapSessionInfo { ID = "D2", SessionDate = new DateTime( 2024, 3, 2 ), Ordinal = 12, Status = BootstrapSessionInfo.SessionStatusEnum.ssClosed, TypeID = 10 };
+			Assert.Equal( twoDigits.ValueForXML, new BootstrapSessionInfo { ValueForXML = twoDigits.ValueForXML }.ValueForXML );
 		}
 
 		[Theory]
