@@ -3,6 +3,7 @@ namespace BrireTec.v2 {
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Globalization;
     using System.IO;
     using System.Security.Cryptography;
     using System.Text;
@@ -73,9 +74,9 @@ namespace BrireTec.v2 {
         /// </summary>
         public string CurrencyCodeToCharge;
         
-        private static readonly Regex XmlRegEx = new Regex("^\\[\\~(?<chargebasis>\\d+),(?<chargedescription>.+),(?<paymentbasis>\\d+),(?<pricetocharge>" +
+        private static readonly Regex XmlRegEx = new Regex("^\\[\\~(?<chargebasis>\\d+),(?<chargedescription>.*),(?<paymentbasis>\\d+),(?<pricetocharge>" +
                 "-?\\d*\\.?\\d*),(?<paymentonaccountbalance>-?\\d*\\.?\\d*),(?<ticketcoversalreadypaidup>-?" +
-                "\\d+),(?<dranezapaymenttoken>\\w+),(?<unitprice>-?\\d*\\.?\\d*),(?<units>-?\\d+),(?<currcode>\\S+" +
+                "\\d+),(?<dranezapaymenttoken>\\w*),(?<unitprice>-?\\d*\\.?\\d*),(?<units>-?\\d+),(?<currcode>\\S*" +
                 ")\\~\\]", RegexOptions.Compiled);
         
         public ResCharge() {
@@ -110,7 +111,7 @@ namespace BrireTec.v2 {
             get {
                 StringBuilder value;
                 value = new StringBuilder();
-                value.Append(string.Format("[~{0},{1},{2},{3},{4},{5},{6},{7},{8},{9}~]", ((Int32)(this.ChargeBasis)), this.ChargeDescription, ((Int32)(this.PaymentBasis)), this.PriceToCharge, this.PaymentOnAccountBalance, this.TicketCoversAlreadyPaidUp, this.DranezaPaymentToken, this.UnitPrice, this.Units, this.CurrencyCodeToCharge));
+                value.Append(string.Format(CultureInfo.InvariantCulture, "[~{0},{1},{2},{3},{4},{5},{6},{7},{8},{9}~]", ((Int32)(this.ChargeBasis)), this.ChargeDescription, ((Int32)(this.PaymentBasis)), this.PriceToCharge, this.PaymentOnAccountBalance, this.TicketCoversAlreadyPaidUp, this.DranezaPaymentToken, this.UnitPrice, this.Units, this.CurrencyCodeToCharge));
                 return value.ToString();
             }
             set {
@@ -119,11 +120,11 @@ namespace BrireTec.v2 {
                 this.ChargeBasis = ((SharedEnums.ChargeBasis)(Conversions.ToInteger(groups["chargebasis"].Value)));
                 this.ChargeDescription = groups["chargedescription"].Value.Trim();
                 this.PaymentBasis = ((SharedEnums.PaymentBasis)(Conversions.ToInteger(groups["paymentbasis"].Value)));
-                this.PriceToCharge = Conversions.ToDecimal(groups["pricetocharge"].Value);
-                this.PaymentOnAccountBalance = Conversions.ToDecimal(groups["paymentonaccountbalance"].Value);
+                this.PriceToCharge = Decimal.Parse(groups["pricetocharge"].Value, CultureInfo.InvariantCulture);
+                this.PaymentOnAccountBalance = Decimal.Parse(groups["paymentonaccountbalance"].Value, CultureInfo.InvariantCulture);
                 this.TicketCoversAlreadyPaidUp = Conversions.ToInteger(groups["ticketcoversalreadypaidup"].Value);
                 this.DranezaPaymentToken = groups["dranezapaymenttoken"].Value.Trim();
-                this.UnitPrice = Conversions.ToDecimal(groups["unitprice"].Value);
+                this.UnitPrice = Decimal.Parse(groups["unitprice"].Value, CultureInfo.InvariantCulture);
                 this.Units = Conversions.ToInteger(groups["units"].Value);
                 this.CurrencyCodeToCharge = groups["currcode"].Value;
                 groups = null;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading;
 using BiDirectionalConnection;
 using BrireTec.v2;
@@ -188,6 +189,19 @@ namespace Tests.BrireTecTests
 			string value = Charge().ValueForXML;
 			Assert.Equal( "[~1,Set Menu, three courses,3,25.5,-3,2,TOK1,12.75,2,GBP~]", value );
 			Assert.Equal( value, new ResCharge( value ).ValueForXML );
+			Assert.Equal( new ResCharge().ValueForXML, new ResCharge( new ResCharge().ValueForXML ).ValueForXML );
+
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo( "de-DE" );
+			try
+			{
+				Assert.Equal( value, Charge().ValueForXML );
+				Assert.Equal( 12.75m, new ResCharge( value ).UnitPrice );
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 	}
 }
