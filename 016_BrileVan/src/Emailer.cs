@@ -119,6 +119,10 @@ namespace BrileVan
 				LogEmailToFile(objEMail, objException);
 				throw new Exception(strException);
 			}
+			finally
+			{
+				objEMail.Dispose();
+			}
 		}
 
 		/// <summary>
