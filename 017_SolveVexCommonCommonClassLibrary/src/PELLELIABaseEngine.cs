@@ -255,14 +255,13 @@ namespace SolveVex.Common.Common_Class_Library2
 			{
 				return ;
 			}
-			// A connection that is not open is kept and not disposed, and the field is not
-			// cleared.
+			// A connection that is not open is also disposed, and the field is cleared.
 			if (msqlConnectionCurrent.State == ConnectionState.Open)
 			{
 				msqlConnectionCurrent.Close();
-				msqlConnectionCurrent.Dispose();
-				msqlConnectionCurrent = null;
 			}
+			msqlConnectionCurrent.Dispose();
+			msqlConnectionCurrent = null;
 
 		}
 		
@@ -570,7 +569,14 @@ namespace SolveVex.Common.Common_Class_Library2
 		{
 			if (mblnLocalTransaction)
 			{
-				RollbackTransaction();
+				try
+				{
+					RollbackTransaction();
+				}
+				catch (Exception)
+				{
+					// The server may already have ended the transaction; the original error is kept.
+				}
 				msqlTransactionCurrent = null;
 				mblnLocalTransaction = false;
 			}
