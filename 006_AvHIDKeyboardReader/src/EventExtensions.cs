@@ -14,16 +14,15 @@ namespace AvHIDKeyboardReader
     public static object Raise(this MulticastDelegate multicastDelegate, object sender, DeviceArgs e)
     {
       object obj = null;
-      MulticastDelegate multicastDelegate1 = multicastDelegate;
-      if (multicastDelegate1 != null)
+      if (multicastDelegate != null)
       {
-        foreach (Delegate invocation in multicastDelegate1.GetInvocationList())
+        foreach (Delegate invocation in multicastDelegate.GetInvocationList())
         {
           ISynchronizeInvoke synchronizeInvoke = invocation.Target as ISynchronizeInvoke;
           if (synchronizeInvoke != null && synchronizeInvoke.InvokeRequired)
-            obj = synchronizeInvoke.EndInvoke(synchronizeInvoke.BeginInvoke(invocation, new object[2]{sender, (object) e}));
+            obj = synchronizeInvoke.EndInvoke(synchronizeInvoke.BeginInvoke(invocation, new object[2]{sender, e}));
           else
-            obj = invocation.DynamicInvoke(new object[2]{sender, (object) e});
+            obj = invocation.DynamicInvoke(new object[2]{sender, e});
         }
       }
       return obj;
