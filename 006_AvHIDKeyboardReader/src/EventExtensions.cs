@@ -13,19 +13,19 @@ namespace AvHIDKeyboardReader
     /// </summary>
     public static object Raise(this MulticastDelegate multicastDelegate, object sender, DeviceArgs e)
     {
-      object obj = null;
+      object retVal = null;
       if (multicastDelegate != null)
       {
         foreach (Delegate invocation in multicastDelegate.GetInvocationList())
         {
           ISynchronizeInvoke synchronizeInvoke = invocation.Target as ISynchronizeInvoke;
           if (synchronizeInvoke != null && synchronizeInvoke.InvokeRequired)
-            obj = synchronizeInvoke.EndInvoke(synchronizeInvoke.BeginInvoke(invocation, new object[2]{sender, e}));
+            retVal = synchronizeInvoke.EndInvoke(synchronizeInvoke.BeginInvoke(invocation, new object[2]{sender, e}));
           else
-            obj = invocation.DynamicInvoke(new object[2]{sender, e});
+            retVal = invocation.DynamicInvoke(new object[2]{sender, e});
         }
       }
-      return obj;
+      return retVal;
     }
   }
 }

@@ -32,9 +32,9 @@ namespace AvHIDKeyboardReader
       else
       {
         StringBuilder lpChar = new StringBuilder(2);
-        int num = ToAscii(vKey, 0U, keyState, lpChar, 0U);
-        if ( num > 0 )
-          output.Append(lpChar.ToString(0, num));
+        int charCount = ToAscii(vKey, 0U, keyState, lpChar, 0U);
+        if ( charCount > 0 )
+          output.Append(lpChar.ToString(0, charCount));
         // A held modifier applies to one character only, so state is cleared after each character
         // key.
         keyState = new byte[256];
