@@ -115,31 +115,31 @@ namespace BelroRel
                 // Lock-free subscribe. If another thread replaces the field between the read and
                 // CompareExchange, the exchange fails and the loop retries with the newer list, so
                 // no handler is lost.
-                OnAddrChangeEventHandler eh2 = m_onAddrChange;
-                OnAddrChangeEventHandler eh1;
+                OnAddrChangeEventHandler current = m_onAddrChange;
+                OnAddrChangeEventHandler expected;
 
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler eh3 = (OnAddrChangeEventHandler)Delegate.Combine(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler updated = (OnAddrChangeEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
 
             }
             remove
             {
                 // Same retry pattern as add. Removing a handler that is not subscribed leaves the
                 // list unchanged.
-                OnAddrChangeEventHandler eh2 = m_onAddrChange;
-                OnAddrChangeEventHandler eh1;
+                OnAddrChangeEventHandler current = m_onAddrChange;
+                OnAddrChangeEventHandler expected;
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler eh3 = (OnAddrChangeEventHandler)Delegate.Remove(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler updated = (OnAddrChangeEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
             }
         }
         /// <summary>
@@ -150,29 +150,29 @@ namespace BelroRel
         {
             add
             {
-                EventHandler<NICEventArgs> eh2 = m_onAddrChangedEvent;
-                EventHandler<NICEventArgs> eh1;
+                EventHandler<NICEventArgs> current = m_onAddrChangedEvent;
+                EventHandler<NICEventArgs> expected;
 
                 do
                 {
-                    eh1 = eh2;
-                    EventHandler<NICEventArgs> eh3 = (EventHandler<NICEventArgs>)Delegate.Combine(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, eh3, eh1);
+                    expected = current;
+                    EventHandler<NICEventArgs> updated = (EventHandler<NICEventArgs>)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
 
             }
             remove
             {
-                EventHandler<NICEventArgs> eh2 = m_onAddrChangedEvent;
-                EventHandler<NICEventArgs> eh1;
+                EventHandler<NICEventArgs> current = m_onAddrChangedEvent;
+                EventHandler<NICEventArgs> expected;
                 do
                 {
-                    eh1 = eh2;
-                    EventHandler<NICEventArgs> eh3 = (EventHandler<NICEventArgs>)Delegate.Remove(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, eh3, eh1);
+                    expected = current;
+                    EventHandler<NICEventArgs> updated = (EventHandler<NICEventArgs>)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
             }
         }
 
@@ -184,29 +184,29 @@ namespace BelroRel
         {
             add
             {
-                OnAddrChangeEventHandler2 eh2 = m_onAddrChange2;
-                OnAddrChangeEventHandler2 eh1;
+                OnAddrChangeEventHandler2 current = m_onAddrChange2;
+                OnAddrChangeEventHandler2 expected;
 
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler2 eh3 = (OnAddrChangeEventHandler2)Delegate.Combine(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler2 updated = (OnAddrChangeEventHandler2)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
 
             }
             remove
             {
-                OnAddrChangeEventHandler2 eh2 = m_onAddrChange2;
-                OnAddrChangeEventHandler2 eh1;
+                OnAddrChangeEventHandler2 current = m_onAddrChange2;
+                OnAddrChangeEventHandler2 expected;
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler2 eh3 = (OnAddrChangeEventHandler2)Delegate.Remove(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler2 updated = (OnAddrChangeEventHandler2)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
             }
         }
 
