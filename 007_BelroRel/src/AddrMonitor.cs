@@ -287,7 +287,7 @@ namespace BelroRel
                     // WaitAny returns the lowest signalled index, so a pending address change is
                     // handled before a pending stop. Because the events auto-reset, a Stop signal
                     // left unconsumed stays set and ends the loop on the next wait.
-                    if (WaitHandle.WaitAny(m_aoEvents) == 0)
+                    if (WaitHandle.WaitAny(m_aoEvents) == (int)EEvents.AddrChange)
                         NotifyAddressChange(this.HasIPAddress());
                     else
                     {
