@@ -67,9 +67,8 @@ namespace BrileVan
 					ServerEmail = new MailAddress(FromAddress);
 				}
 				MailAddress SenderEmail = new MailAddress(FromAddress);
-				var argobjEMail = objEMail;
-				argobjEMail.From = ServerEmail;
-				argobjEMail.ReplyTo = SenderEmail;
+				objEMail.From = ServerEmail;
+				objEMail.ReplyTo = SenderEmail;
 				if (!string.IsNullOrEmpty(RecipientList))
 				{
 					AddRecipients(RecipientList, avsmtpRecipientList.avsmtpTo, objEMail);
@@ -78,24 +77,23 @@ namespace BrileVan
 				{
 					AddRecipients(CCList, avsmtpRecipientList.avsmtpCC, objEMail);
 				}
-				argobjEMail.Subject = Subject;
-				argobjEMail.IsBodyHtml = IsBodyHTML;
-				argobjEMail.Body = Message;
-				argobjEMail.Priority = MailPriority.Normal;
+				objEMail.Subject = Subject;
+				objEMail.IsBodyHtml = IsBodyHTML;
+				objEMail.Body = Message;
+				objEMail.Priority = MailPriority.Normal;
 				if (!string.IsNullOrEmpty(AttachmentList))
 				{
 					AddRecipients(AttachmentList, avsmtpRecipientList.avsmtpAttachment, objEMail);
 				}
 				EmailConfiguration.ConfigureEmail(objEMail);
-				var argobjSmtpClient = objSmtpClient;
-				argobjSmtpClient.Host = objSMTPConfiguration.Host;
-				argobjSmtpClient.EnableSsl = objSMTPConfiguration.EnableSSL;
+				objSmtpClient.Host = objSMTPConfiguration.Host;
+				objSmtpClient.EnableSsl = objSMTPConfiguration.EnableSSL;
 				// SmtpClient rejects a port of zero or less, so a configuration whose Port was
 				// never set fails here.
-				argobjSmtpClient.Port = objSMTPConfiguration.Port;
+				objSmtpClient.Port = objSMTPConfiguration.Port;
 				if (!string.IsNullOrEmpty(objSMTPConfiguration.Username))
 				{
-					argobjSmtpClient.Credentials = new NetworkCredential(objSMTPConfiguration.Username, objSMTPConfiguration.Password);
+					objSmtpClient.Credentials = new NetworkCredential(objSMTPConfiguration.Username, objSMTPConfiguration.Password);
 				}
 				objSmtpClient.Send(objEMail);
 				// Reached only after Send returns, so this records successful messages. Failures
@@ -108,15 +106,14 @@ namespace BrileVan
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var objException = ex;
 				// Callers receive a plain Exception whose message carries the full text of the
 				// original and of its inner exception.
-				string strException = objException.ToString();
-				if (objException.InnerException != null)
+				string strException = ex.ToString();
+				if (ex.InnerException != null)
 				{
-					strException += ": " + objException.InnerException.ToString();
+					strException += ": " + ex.InnerException.ToString();
 				}
-				LogEmailToFile(objEMail, objException);
+				LogEmailToFile(objEMail, ex);
 				throw new Exception(strException);
 			}
 			finally
@@ -159,8 +156,7 @@ namespace BrileVan
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					var objException = ex;
-					WriteToEventLog(objException.ToString());
+					WriteToEventLog(ex.ToString());
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -193,7 +189,6 @@ namespace BrileVan
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var objException = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -228,27 +223,23 @@ namespace BrileVan
 					strEmailinfo += "<empty>";
 				}
 				strEmailinfo += " To " + objEmail.To.ToString();
+				ErrWriter.WriteLine("\r\nLog Entry : ");
+				ErrWriter.WriteLine("{0}", DateTime.Now.ToString(CultureInfo.InvariantCulture));
+				if (objError != null)
 				{
-					var withBlock = ErrWriter;
-					withBlock.WriteLine("\r\nLog Entry : ");
-					withBlock.WriteLine("{0}", DateTime.Now.ToString(CultureInfo.InvariantCulture));
-					if (objError != null)
-					{
-						string strMessage = "Error in: Error Message: " + objError.ToString();
-						withBlock.WriteLine(strMessage);
-						withBlock.WriteLine("");
-					}
-					withBlock.WriteLine(strEmailinfo);
-					withBlock.WriteLine("__________________________");
-					withBlock.Flush();
-					withBlock.Close();
+					string strMessage = "Error in: Error Message: " + objError.ToString();
+					ErrWriter.WriteLine(strMessage);
+					ErrWriter.WriteLine("");
 				}
+				ErrWriter.WriteLine(strEmailinfo);
+				ErrWriter.WriteLine("__________________________");
+				ErrWriter.Flush();
+				ErrWriter.Close();
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				var objException = ex;
-				WriteToEventLog(objException.ToString());
+				WriteToEventLog(ex.ToString());
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -269,8 +260,7 @@ namespace BrileVan
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					var objException = ex;
-					WriteToEventLog(objException.ToString());
+					WriteToEventLog(ex.ToString());
 					ProjectData.ClearProjectError();
 				}
 			}
