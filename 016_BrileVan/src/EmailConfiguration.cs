@@ -147,19 +147,18 @@ namespace BrileVan
 		/// </summary>
 		public void ConfigureEmail(MailMessage Email)
 		{
-			MailMessage argEmail = Email;
-			argEmail.BodyEncoding = mBodyEncoding;
-			argEmail.SubjectEncoding = mSubjectEncoding;
-			argEmail.Headers.Add("X-Sender", "Draneza Table Reservations");
+			Email.BodyEncoding = mBodyEncoding;
+			Email.SubjectEncoding = mSubjectEncoding;
+			Email.Headers.Add("X-Sender", "Draneza Table Reservations");
 			// MessageIDHeader never returns an empty string, so this header is always added.
 			if (!string.Equals(MessageIDHeader, "", StringComparison.Ordinal))
 			{
-				argEmail.Headers.Add("X-xsMessageId", MessageIDHeader);
+				Email.Headers.Add("X-xsMessageId", MessageIDHeader);
 			}
 			// Omitted when CustomerSiteID is null or empty.
 			if (!string.Equals(MailingIDHeader, "", StringComparison.Ordinal))
 			{
-				argEmail.Headers.Add("X-xsMailingId", MailingIDHeader);
+				Email.Headers.Add("X-xsMailingId", MailingIDHeader);
 			}
 		}
 
