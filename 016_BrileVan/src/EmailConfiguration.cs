@@ -67,8 +67,7 @@ namespace BrileVan
 		{
 			get
 			{
-				Encoding result = mBodyEncoding;
-				return result;
+				return mBodyEncoding;
 			}
 			set
 			{
@@ -80,8 +79,7 @@ namespace BrileVan
 		{
 			get
 			{
-				Encoding result = mSubjectEncoding;
-				return result;
+				return mSubjectEncoding;
 			}
 			set
 			{
@@ -93,8 +91,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrCustomerSiteID;
-				return result;
+				return mstrCustomerSiteID;
 			}
 			set
 			{
@@ -106,8 +103,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrBulkBatchID;
-				return result;
+				return mstrBulkBatchID;
 			}
 			set
 			{
@@ -119,8 +115,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrMessageLogID;
-				return result;
+				return mstrMessageLogID;
 			}
 			set
 			{
@@ -132,8 +127,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrReservationID;
-				return result;
+				return mstrReservationID;
 			}
 			set
 			{

@@ -66,8 +66,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrHostAddress;
-				return result;
+				return mstrHostAddress;
 			}
 			set
 			{
@@ -82,8 +81,7 @@ namespace BrileVan
 		{
 			get
 			{
-				int result = mintPort;
-				return result;
+				return mintPort;
 			}
 			set
 			{
@@ -95,8 +93,7 @@ namespace BrileVan
 		{
 			get
 			{
-				bool result = mblnEnableSSL;
-				return result;
+				return mblnEnableSSL;
 			}
 			set
 			{
@@ -111,8 +108,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrUsername;
-				return result;
+				return mstrUsername;
 			}
 			set
 			{
@@ -124,8 +120,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrPassword;
-				return result;
+				return mstrPassword;
 			}
 			set
 			{
@@ -141,8 +136,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrServerEmailAddress;
-				return result;
+				return mstrServerEmailAddress;
 			}
 			set
 			{
@@ -154,8 +148,7 @@ namespace BrileVan
 		{
 			get
 			{
-				bool result = mblnUseServerAddressAsFromAddress;
-				return result;
+				return mblnUseServerAddressAsFromAddress;
 			}
 			set
 			{
@@ -171,8 +164,7 @@ namespace BrileVan
 		{
 			get
 			{
-				bool result = mblnLogAllMessages;
-				return result;
+				return mblnLogAllMessages;
 			}
 			set
 			{
