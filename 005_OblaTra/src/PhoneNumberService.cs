@@ -52,7 +52,7 @@ namespace OblaTra
             }
             catch (Exception ex)
             {
-                throw new ErrorNumberException(ex.Message, -5500);
+                throw new ErrorNumberException(ex.Message, Constants.UNEXPECTED_ERROR);
             }
 
             return phoneNumber;
@@ -78,7 +78,7 @@ namespace OblaTra
             }
             catch (Exception ex)
             {
-                throw new ErrorNumberException(ex.Message, -5500);
+                throw new ErrorNumberException(ex.Message, Constants.UNEXPECTED_ERROR);
             }
             return isValid;
         }
@@ -105,7 +105,7 @@ namespace OblaTra
             }
             catch (Exception ex)
             {
-                throw new ErrorNumberException(ex.Message, -5500);
+                throw new ErrorNumberException(ex.Message, Constants.UNEXPECTED_ERROR);
             }
 
             return formattedNumber;
@@ -131,7 +131,7 @@ namespace OblaTra
             }
             catch (Exception ex)
             {
-                throw new ErrorNumberException(ex.Message, -5500);
+                throw new ErrorNumberException(ex.Message, Constants.UNEXPECTED_ERROR);
             }
 
             return formattedNumber;
@@ -158,7 +158,7 @@ namespace OblaTra
             }
             catch (Exception ex)
             {
-                throw new ErrorNumberException(ex.Message, -5500);
+                throw new ErrorNumberException(ex.Message, Constants.UNEXPECTED_ERROR);
             }
 
             return isAMobile;
@@ -175,12 +175,12 @@ namespace OblaTra
         {
             if (String.IsNullOrEmpty(telephoneNumber))
             {
-                throw new ErrorNumberException("Telephone Number not provided", -5001);
+                throw new ErrorNumberException("Telephone Number not provided", Constants.TELEPHONE_NUMBER_MISSING);
             }
 
             if (String.IsNullOrEmpty(defaultCountry))
             {
-                throw new ErrorNumberException("Default country parameter missing or invalid. Value must be a valid ISO 2 character country code e.g. GB", -5002);
+                throw new ErrorNumberException("Default country parameter missing or invalid. Value must be a valid ISO 2 character country code e.g. GB", Constants.DEFAULT_COUNTRY_MISSING_OR_INVALID);
             }
         }
 
@@ -196,11 +196,11 @@ namespace OblaTra
         {
             if (ex.Message == "Missing or invalid default region.")
             {
-                throw new ErrorNumberException("Default country parameter missing or invalid. Value must be a valid ISO 2 character country code e.g. GB", -5002);
+                throw new ErrorNumberException("Default country parameter missing or invalid. Value must be a valid ISO 2 character country code e.g. GB", Constants.DEFAULT_COUNTRY_MISSING_OR_INVALID);
             }
             else
             {
-                throw new ErrorNumberException(ex.Message, -5500);
+                throw new ErrorNumberException(ex.Message, Constants.UNEXPECTED_ERROR);
             }
         }
     }
