@@ -126,14 +126,12 @@ namespace LansaRen.net.draneza.epos
         {
             int x, i;
             var col = new Collection();
-            Settlement objSett;
 
             foreach (var settlement in Settlements)
             {
-                objSett = settlement;
-                if (Operators.CompareString(objSett.SettlementClass, "CASHBACK", false) == 0)
+                if (Operators.CompareString(settlement.SettlementClass, "CASHBACK", false) == 0)
                 {
-                    col.Add(new Settlement(objSett.BillingID, objSett.Time, objSett.SettlementType, "CASHBACKCONTRA", decimal.Multiply(objSett.Value, decimal.MinusOne), objSett.CurrencyCode));
+                    col.Add(new Settlement(settlement.BillingID, settlement.Time, settlement.SettlementType, "CASHBACKCONTRA", decimal.Multiply(settlement.Value, decimal.MinusOne), settlement.CurrencyCode));
                 }
             }
             if (col.Count > 0)
