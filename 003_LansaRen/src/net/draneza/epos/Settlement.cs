@@ -124,7 +124,7 @@ namespace LansaRen.net.draneza.epos
 
         public static void AddCashBackContraEntries(ref Settlement[] Settlements)
         {
-            int x, i;
+            int nextIndex, upperBound;
             var col = new Collection();
 
             foreach (var settlement in Settlements)
@@ -136,13 +136,13 @@ namespace LansaRen.net.draneza.epos
             }
             if (col.Count > 0)
             {
-                x = Settlements.Length;
-                i = checked(x + col.Count - 1);
-                Settlements = (Settlement[])Utils.CopyArray(Settlements, new Settlement[checked(i + 1)]);
+                nextIndex = Settlements.Length;
+                upperBound = checked(nextIndex + col.Count - 1);
+                Settlements = (Settlement[])Utils.CopyArray(Settlements, new Settlement[checked(upperBound + 1)]);
                 foreach (Settlement currentSettlement in col)
                 {
-                    Settlements[x] = currentSettlement;
-                    x = checked(x + 1);
+                    Settlements[nextIndex] = currentSettlement;
+                    nextIndex = checked(nextIndex + 1);
                 }
             }
         }
