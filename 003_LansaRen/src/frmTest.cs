@@ -151,7 +151,7 @@ namespace LansaRen
 			{
                 // Any failure is swallowed and returns "", such as a null object or a missing ID
                 // or Name member. Callers then print an empty, padded column.
-                tempStr = Convert.ToString(Convert.ToString(NewLateBinding.LateGet(obj, null, "ID", new object[] {}, null, null, null)) + ">" + NewLateBinding.LateGet(obj, null, "Name", new object[] {}, null, null, null));
+                tempStr = Convert.ToString(NewLateBinding.LateGet(obj, null, "ID", new object[] {}, null, null, null)) + ">" + NewLateBinding.LateGet(obj, null, "Name", new object[] {}, null, null, null);
 			}
 			catch (Exception ex)
 			{
