@@ -458,29 +458,29 @@ namespace SolveVex.FennoTia
                     }
                     else
                     {
-                        objPreAuth = (BrireTec.v2.PaymentPreAuthorization)objCacheRes.ChargeDetails.PaymentPreAuthorization;
+                        objPreAuth = objCacheRes.ChargeDetails.PaymentPreAuthorization;
                     }
 
                     switch (objCacheRes.ChargeDetails.PaymentBasis)
                     {
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbCardAsSecurity:
-                            functionReturnValue = PopulateChargeFromCASDetails((DranezaDCO.DCRemittance)functionReturnValue, objCacheRes);
+                            functionReturnValue = PopulateChargeFromCASDetails(functionReturnValue, objCacheRes);
                             break;
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbUpfrontDeposit:
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbTicket:
                             if (objPreAuth is null) throw new ApplicationException("We were expecting preauthorisation details to be present as this reservation requires a payment. however none were foud");
-                            if ((decimal)objPreAuth.Amount>0)
+                            if (objPreAuth.Amount>0)
                             {
-                                functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, (DranezaDCO.DCRemittance)functionReturnValue);
+                                functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, functionReturnValue);
                             }
                             break;
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbDeferred:
                             if (objPreAuth is object) 
                             { 
-                                if (((decimal)objPreAuth.Amount)>0 && (!string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentEngineToken) | !string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentMethodId)))
+                                if (objPreAuth.Amount>0 && (!string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentEngineToken) | !string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentMethodId)))
                                 {
                                     if (objPreAuth is null) throw new ApplicationException("We were expecting preauthorisation details to be present as this reservation requires a payment. however none were foud");
-                                    functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, (DranezaDCO.DCRemittance)functionReturnValue);
+                                    functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, functionReturnValue);
                                 }
                             }
                             break;
