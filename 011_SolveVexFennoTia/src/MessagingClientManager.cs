@@ -107,7 +107,7 @@ namespace SolveVex.FennoTia
 
             public virtual HttpMessage CreateHeartBeat()
             {
-                HttpMessage functionReturnValue = null;
+                HttpMessage objHeartBeat = null;
                 try
                 {
                    mobjAppControl.LogMessage(mstrEventLogSource, "Heartbeat sent for: " + mobjAppControl.SupportedRestaurantsWithSiteIDs, MessageType.mtDebug);
@@ -127,14 +127,14 @@ namespace SolveVex.FennoTia
                    objFeatures.ForwardAvailabilityCheck = true;
                    objFeatures.AnalysisFlagSet = true;
                    objFeatures.DranezaPaymentsV1 = true;
-                   functionReturnValue = new BrireTec.v2.DranezaHeartBeat(mobjAppControl.DranezaSiteID, mobjAppControl.SupportedRestaurantsWithSiteIDs, HttpMessageError, objSettings);
+                   objHeartBeat = new BrireTec.v2.DranezaHeartBeat(mobjAppControl.DranezaSiteID, mobjAppControl.SupportedRestaurantsWithSiteIDs, HttpMessageError, objSettings);
 
                 }
                 catch (Exception ex)
                 {
                     mobjAppControl.LogMessage(mstrEventLogSource, ex, EventLogEntryType.Warning, MessageType.mtModeSpecific);
                 }
-                return functionReturnValue;
+                return objHeartBeat;
             }
 
             public bool StopRequested()
@@ -149,7 +149,7 @@ namespace SolveVex.FennoTia
 
             public virtual HttpMessage ProcessRequest(Connection objConnection, HttpMessage objHttpMessage)
             {
-                HttpMessage functionReturnValue = default(HttpMessage);
+                HttpMessage objResponse = default(HttpMessage);
 
                 try
                 {
@@ -159,69 +159,69 @@ namespace SolveVex.FennoTia
                     switch (objDranezaMessage.MessageType)
                     {
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amAvailabilityCheck:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetAvailability(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetAvailability(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservation:
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservation:
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2ReservationCharge:
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationCharge:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.MakeReservation(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.MakeReservation(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservationUpdate:
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationUpdate:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdateReservation(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.UpdateReservation(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservationDelete:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.DeleteReservation(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.DeleteReservation(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amConfirm:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.ConfirmReservation(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.ConfirmReservation(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amReservationListRequestFromProfile:
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationListRequestFromProfile:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetReservationList(objDranezaMessage.MessageBody, objDranezaMessage.MessageType == BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationListRequestFromProfile));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetReservationList(objDranezaMessage.MessageBody, objDranezaMessage.MessageType == BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2NonReservationListRequestFromProfile));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amProfileRequest:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetProfile(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetProfile(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amProfileUpdate:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.SaveProfile(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.SaveProfile(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amProfileSubscriptionRequest:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdateProfileStatus(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.UpdateProfileStatus(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amPasswordReminderRequest:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetPasswordReminder(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetPasswordReminder(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amPasswordUpdate:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdatePassword(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.UpdatePassword(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amMessageStatusUpdate:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.UpdateMessageStatus(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.UpdateMessageStatus(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2BootstrapRequest:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetBootStrapResponse(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetBootStrapResponse(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2DailyAvailabilityCheck:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetDailyAvailability(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetDailyAvailability(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2SessionAvailabilityCheck:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetSessionAvailability(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetSessionAvailability(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2DailySessionsCheck:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetDailySessions(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetDailySessions(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2SessionCheck:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetSession(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetSession(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2ForwardAvailabilityCheck:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.GetForwardAvailability(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.GetForwardAvailability(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2RecordReservationPayment:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.RecordReservationPayment(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.RecordReservationPayment(objDranezaMessage.MessageBody));
                             break;
                         case BrireTec.v2.DranezaMessage.DranezaMessageTypeEnum.amv2RecordPaymentToken:
-                            functionReturnValue = new BrireTec.v2.DranezaSuccessMessage(this.RecordPaymentToken(objDranezaMessage.MessageBody));
+                            objResponse = new BrireTec.v2.DranezaSuccessMessage(this.RecordPaymentToken(objDranezaMessage.MessageBody));
                             break;
                         default:
                             throw new ApplicationException("Message type is not recognised");
@@ -230,10 +230,10 @@ namespace SolveVex.FennoTia
                 catch (Exception ex)
                 {
                     mobjAppControl.LogMessage(mstrEventLogSource, ex, EventLogEntryType.Warning, MessageType.mtModeSpecific);
-                    functionReturnValue = new BrireTec.v2.DranezaFailureMessage("Client: ProcessRequest: " + ex.Message);
+                    objResponse = new BrireTec.v2.DranezaFailureMessage("Client: ProcessRequest: " + ex.Message);
                 }
 
-                return functionReturnValue;
+                return objResponse;
 
             }
 
@@ -448,7 +448,7 @@ namespace SolveVex.FennoTia
 
             private DranezaDCO.DCRemittance PopulateChargeTokenDetails(BrireTec.v2.CacheReservation objCacheRes)
             {
-                var functionReturnValue = (DranezaDCO.DCRemittance)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("81D54520-BB4E-474C-A5AB-204916A67CD0")));
+                var objRemittance = (DranezaDCO.DCRemittance)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("81D54520-BB4E-474C-A5AB-204916A67CD0")));
                 try
                 {
                     BrireTec.v2.PaymentPreAuthorization objPreAuth;
@@ -464,14 +464,14 @@ namespace SolveVex.FennoTia
                     switch (objCacheRes.ChargeDetails.PaymentBasis)
                     {
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbCardAsSecurity:
-                            functionReturnValue = PopulateChargeFromCASDetails(functionReturnValue, objCacheRes);
+                            objRemittance = PopulateChargeFromCASDetails(objRemittance, objCacheRes);
                             break;
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbUpfrontDeposit:
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbTicket:
                             if (objPreAuth is null) throw new ApplicationException("We were expecting preauthorisation details to be present as this reservation requires a payment. however none were foud");
                             if (objPreAuth.Amount>0)
                             {
-                                functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, functionReturnValue);
+                                objRemittance = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, objRemittance);
                             }
                             break;
                         case BrireTec.v2.SharedEnums.PaymentBasis.pbDeferred:
@@ -480,7 +480,7 @@ namespace SolveVex.FennoTia
                                 if (objPreAuth.Amount>0 && (!string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentEngineToken) | !string.IsNullOrEmpty(objCacheRes.ChargeDetails.PaymentToken.PaymentMethodId)))
                                 {
                                     if (objPreAuth is null) throw new ApplicationException("We were expecting preauthorisation details to be present as this reservation requires a payment. however none were foud");
-                                    functionReturnValue = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, functionReturnValue);
+                                    objRemittance = PopulateChargeFromPreAuthDetails(objCacheRes.ChargeDetails, objRemittance);
                                 }
                             }
                             break;
@@ -491,7 +491,7 @@ namespace SolveVex.FennoTia
                 {
                     throw new ApplicationException("MessagingClientManager - PopulateChargeTokenDetails Error: " + ex.Message,ex);
                 }
-                return functionReturnValue;
+                return objRemittance;
             }
 
             private string DeleteReservation(string strSerializedReservation)
