@@ -286,8 +286,6 @@ namespace SolveVex.FennoTia
             {
                 long i = 0;
 
-                i = 0L;
-
                 for (i = 0L; i <= SleepForMilliSeconds; i += 1000)
                 {
                     if (mblnStopRequested) break;
