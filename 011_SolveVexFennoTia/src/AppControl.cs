@@ -126,11 +126,10 @@ namespace SolveVex.FennoTia
 			}
 			catch (Exception ex)
 			{
-				Exception exGeneral = ex;
-				LogMessage(mstrEventLogSource, exGeneral, EventLogEntryType.Error, MessageType.mtEssential);
+				LogMessage(mstrEventLogSource, ex, EventLogEntryType.Error, MessageType.mtEssential);
 				// Every construction failure is logged and then rethrown, so a caller never
 				// receives a half-configured instance.
-				throw exGeneral;
+				throw ex;
 			}
 		}
 		
