@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic.CompilerServices;
-using System.Runtime.CompilerServices;
 
 namespace Draneza.TMBaseClasses
 {
@@ -10,6 +9,6 @@ namespace Draneza.TMBaseClasses
     /// One process-wide lock object shared by every caller, so all code that locks on it is
     /// serialized together.
     /// </summary>
-    public static object SyncLockObject = RuntimeHelpers.GetObjectValue(new object());
+    public static object SyncLockObject = new object();
   }
 }
