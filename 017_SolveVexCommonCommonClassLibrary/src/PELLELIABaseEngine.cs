@@ -271,7 +271,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		public System.Data.DataTable LoadFilteredData()
 		{
 			System.Data.DataTable objDataTable;
-			System.Data.DataTable functionReturnValue = default(System.Data.DataTable);
 			SqlCommand sqlCmd = new SqlCommand();
 			try
 			{
@@ -293,8 +292,7 @@ namespace SolveVex.Common.Common_Class_Library2
 				// Fill opens and closes the connection itself, because it was closed when Fill was
 				// called.
 				objSQLDataAdapter.Fill(objDataTable);
-				functionReturnValue = objDataTable;
-				return functionReturnValue;
+				return objDataTable;
 			}
 			catch (SqlException SQLEx)
 			{
@@ -317,7 +315,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		public System.Data.DataTable LoadData()
 		{
 			System.Data.DataTable objDataTable;
-			System.Data.DataTable functionReturnValue = default(System.Data.DataTable);
 			SqlCommand sqlCmd = new SqlCommand();
 			try
 			{
@@ -327,8 +324,7 @@ namespace SolveVex.Common.Common_Class_Library2
 				SqlDataAdapter objSQLDataAdapter = new SqlDataAdapter(sqlCmd);
 				objDataTable = new System.Data.DataTable();
 				objSQLDataAdapter.Fill(objDataTable);
-				functionReturnValue = objDataTable;
-				return functionReturnValue;
+				return objDataTable;
 			}
 			catch (SqlException SQLEx)
 			{
@@ -416,7 +412,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		public DatabaseItems LoadSimpleList()
 		{
 			SqlDataReader objDataReader = default(SqlDataReader);
-			DatabaseItems functionReturnValue = default(DatabaseItems);
 			DatabaseItems objDBItems = new DatabaseItems();
 			SqlCommand objSqlCommand = default(SqlCommand);
 			SqlConnection objSqlConnection = new SqlConnection(ConnectionString);
@@ -441,8 +436,7 @@ namespace SolveVex.Common.Common_Class_Library2
 					}
 					AddDBItemToCollectionFromDataReader(objDataReader, objDBItems, strName);
 				}
-				functionReturnValue = objDBItems;
-				return functionReturnValue;
+				return objDBItems;
 			}
 			catch (SqlException SQLEx)
 			{
@@ -624,7 +618,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		}
 		private SqlCommand BuildDACommand(DACmdType DACommandType)
 		{
-			SqlCommand functionReturnValue = default(SqlCommand);
 			SqlCommand objSqlCommand = new SqlCommand();
 			try
 			{
@@ -658,8 +651,7 @@ namespace SolveVex.Common.Common_Class_Library2
 					mblnLocalTransaction = true;
 				}
 				objSqlCommand.Transaction = SQLTransaction;
-				functionReturnValue = objSqlCommand;
-				return functionReturnValue;
+				return objSqlCommand;
 			}
 			catch (Exception ex)
 			{
