@@ -297,14 +297,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Data", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Data", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Data", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Data", ex);
 			}
 			finally
 			{
@@ -329,14 +327,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Data", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Data", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Data", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Data", ex);
 			}
 			finally
 			{
@@ -388,14 +384,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Simple List", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Simple List", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Simple List", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Simple List", ex);
 			}
 			finally
 			{
@@ -441,14 +435,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Simple List", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Simple List", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Simple List", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Simple List", ex);
 			}
 			finally
 			{
@@ -539,14 +531,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to save the Data Table", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to save the Data Table", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to save the Data Table", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to save the Data Table", ex);
 			}
 			finally
 			{
@@ -656,8 +646,7 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException(objEx.Message, objEx);
+				throw new ApplicationException(ex.Message, ex);
 			}
 		}
 		#endregion
