@@ -108,7 +108,7 @@ namespace BrireTec.v2
                     this.Status = (SessionStatusEnum)Conversion.Val(groups["status"].Value);
                 }
                 this.TypeID = Conversions.ToShort(groups["typeid"].Value);
-                if (Conversions.ToBoolean(Versioned.IsNumeric(groups["first"].Value)) & Conversions.ToBoolean(Versioned.IsNumeric(groups["last"].Value)))
+                if (Versioned.IsNumeric(groups["first"].Value) & Versioned.IsNumeric(groups["last"].Value))
                 {
                     intFirstOffSetInMins = Convert.ToInt32(groups["first"].Value);
                     intLastOffSetInMins = Convert.ToInt32(groups["last"].Value);

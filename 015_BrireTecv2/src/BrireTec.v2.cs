@@ -319,7 +319,7 @@ namespace BrireTec.v2 {
             set {
                 if (((value.StartsWith("[") 
                             && value.EndsWith("]")))) {
-                    value = value.Substring(1, ((Int32)((value.Length - 2))));
+                    value = value.Substring(1, value.Length - 2);
                     string[] parts;
                     parts = Strings.Split(value, "],[", -1, CompareMethod.Text);
                     for (int i = 0; (i <= (parts.Length - 1)); i++) {
@@ -360,7 +360,7 @@ namespace BrireTec.v2 {
             set {
                 if (((value.StartsWith("[") 
                             && value.EndsWith("]")))) {
-                    value = value.Substring(1, ((Int32)((value.Length - 2))));
+                    value = value.Substring(1, value.Length - 2);
                     string[] parts;
                     parts = Strings.Split(value, "],[", -1, CompareMethod.Text);
                     for (int i = 0; (i <= (parts.Length - 1)); i++) {
@@ -430,7 +430,7 @@ namespace BrireTec.v2 {
                 string charge;
                 charge = groups["charge"].Value.Trim();
                 if ((Operators.CompareString(charge, "", false) != 0)) {
-                    charge = charge.Substring(1, ((Int32)((charge.Length - 1))));
+                    charge = charge.Substring(1, charge.Length - 1);
                     this.ResCharge = new ResCharge(charge);
                 }
                 groups = null;
