@@ -46,14 +46,12 @@ namespace BrireTec.v2
         {
             get
             {
-                BootstrapSessionInfo objBootstrapSessionInfo;
                 StringBuilder sb = new StringBuilder();
                 // A date with two sessions becomes "yyyy-MM-dd,1|s1#s2#", and the trailing "#" is
                 // always written.
                 sb.Append(string.Format("{0},{1}|", Strings.Format(this.BootstrapDate, "yyyy-MM-dd"), (int)this.Status));
-                foreach (BootstrapSessionInfo objBootstrapSessionInfoLoopVariable in this.Sessions)
+                foreach (BootstrapSessionInfo objBootstrapSessionInfo in this.Sessions)
                 {
-                    objBootstrapSessionInfo = objBootstrapSessionInfoLoopVariable;
                     sb.Append(objBootstrapSessionInfo.ValueForXML);
                     sb.Append("#");
                 }

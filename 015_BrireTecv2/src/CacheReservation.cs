@@ -960,8 +960,7 @@ namespace BrireTec.v2
 		public virtual int Add(CacheTimeSlot value)
 		{
 			List.Add(value);
-			var AddRet = default(int);
-			return AddRet;
+			return 0;
 		}
 
 		public virtual CacheTimeSlot this[int index]
@@ -1007,8 +1006,7 @@ namespace BrireTec.v2
 		public virtual int Add(CacheReservation value)
 		{
 			List.Add(value);
-			var AddRet = default(int);
-			return AddRet;
+			return 0;
 		}
 
 		public virtual CacheReservation this[int index]
