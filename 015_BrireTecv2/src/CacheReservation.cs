@@ -518,28 +518,28 @@ namespace BrireTec.v2
 		/// </summary>
 		public bool PaymentDetailsExist()
 		{
-			bool PaymentDetailsExistRet = default(bool);
+			bool detailsExist = default(bool);
 			switch (PaymentTypeID)
 			{
 				// No payment type chosen means there are no details, whatever the card fields
 				// hold.
 				case CacheReservation.PaymentTypeEnum.ptNone:
-					PaymentDetailsExistRet = false;
+					detailsExist = false;
 					break;
 				case CacheReservation.PaymentTypeEnum.ptCash:
 				case CacheReservation.PaymentTypeEnum.ptCheque:
 				case CacheReservation.PaymentTypeEnum.ptVoucher:
 				case CacheReservation.PaymentTypeEnum.ptOther:
-					PaymentDetailsExistRet = true;
+					detailsExist = true;
 					break;
 				default:
 					// Every card type, including any enum value not listed, lands here. A null
 					// CardNumber throws on Trim, so callers must set it for card payments.
-					PaymentDetailsExistRet = CardNumber.Trim() != "";
+					detailsExist = CardNumber.Trim() != "";
 					break;
 
 			}
-			return PaymentDetailsExistRet;
+			return detailsExist;
 		}
 		public bool AgreedToVacate
 		{
@@ -981,16 +981,16 @@ namespace BrireTec.v2
 		/// </summary>
 		public virtual CacheTimeSlot Find(DateTime dteTimeSlotTime)
 		{
-			CacheTimeSlot FindRet = default(CacheTimeSlot);
+			CacheTimeSlot found = default(CacheTimeSlot);
 			foreach (CacheTimeSlot objTimeSlot in List)
 			{
 				if (DateTime.Compare(objTimeSlot.TimeSlotTime, dteTimeSlotTime) == 0)
 				{
-					FindRet = objTimeSlot;
+					found = objTimeSlot;
 					break;
 				}
 			}
-			return FindRet;
+			return found;
 		}
 
 	}
