@@ -928,12 +928,12 @@ namespace BrireTec.v2 {
         /// <summary>
         /// XML schema indication, 1 of two regex used to determine payload format - plain XML or Encrypted blob
         /// </summary>
-        public static System.Text.RegularExpressions.Regex mobjXMLRegex = new System.Text.RegularExpressions.Regex("^<\\?xml\\s+version=\"[0-9]+\\.*[0-9]*\"", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+        public static System.Text.RegularExpressions.Regex mobjXMLRegex = new System.Text.RegularExpressions.Regex(REGEX_XML, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         
         /// <summary>
         /// XML RegEx for detecting deprecated CacheReservationEx XML.
         /// </summary>
-        public static System.Text.RegularExpressions.Regex mobjOldObjectRegex = new System.Text.RegularExpressions.Regex("^<\\?xml\\s+version=\"[0-9]+\\.*[0-9]*\"\\s+encoding=\"[^\"]+\"\\?>\\s+<CacheReservationEx\\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+        public static System.Text.RegularExpressions.Regex mobjOldObjectRegex = new System.Text.RegularExpressions.Regex(REGEX_OLD_OBJECT, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
        
         
