@@ -34,7 +34,7 @@ namespace MelveLix {
             // no handler can be added.
             System.Guid tmpGUID = new System.Guid(new byte[] { 20, 102, 33, 1, 151, 143, 3, 75, 129, 151, 198, 110, 225, 72, 9, 201 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Init builds a fresh list each time it runs, so it is only called while no helpers
             // remain; calling it with live helpers would lose their cookies.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -238,7 +238,7 @@ namespace MelveLix {
             // the component exposes, or FindConnectionPoint throws.
             System.Guid tmpGUID = new System.Guid(new byte[] { 0xA3, 0xBC, 0x23, 0x95, 4, 0x7E, 0x8F, 0x40, 0xAD, 0xA2, 0x9D, 0x3D, 0xCE, 0x87, 0x20, 0x77 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A new list on every Init, so Init runs only while no helpers remain.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -360,7 +360,7 @@ namespace MelveLix {
             // FindConnectionPoint fail on the first add.
             System.Guid tmpGUID = new System.Guid(new byte[] { 0xF9, 0xF7, 0xBF, 50, 0x37, 0x73, 0xBD, 0x4F, 0x99, 0x76, 0xE9, 0xFC, 0x41, 1, 180, 0xA5 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Init runs only while no helpers remain, since it replaces the list.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -672,7 +672,7 @@ namespace MelveLix {
             // component's source interface.
             System.Guid tmpGUID = new System.Guid(new byte[] { 160, 4, 0x1b, 0xc0, 0x77, 80, 0x2b, 0x4c, 0xb1, 0xf9, 0xd8, 0x9f, 15, 0x58, 0x9e, 0x3e });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Replaces the list, so it runs only while no helpers remain.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -790,7 +790,7 @@ namespace MelveLix {
             // component's source interface.
             System.Guid tmpGUID = new System.Guid(new byte[] { 0xd6, 0x31, 0xfb, 0x9d, 60, 0x30, 0x58, 0x4d, 0xaf, 0x77, 0x30, 0xdd, 0x51, 0xc0, 0x7f, 0xd0 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Runs only while no helpers remain, since the old list is replaced.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

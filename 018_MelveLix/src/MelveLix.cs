@@ -40,8 +40,7 @@ namespace MelveLix {
             // If the container does not support this IID, the call throws. The add that triggered
             // Init then fails before anything is advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pOutConnectionPoint);
-            m_ConnectionPoint = 
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pOutConnectionPoint;
+            m_ConnectionPoint = pOutConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -229,8 +228,7 @@ namespace MelveLix {
                 null;
             System.Guid guid = new System.Guid("{33E2B155-EEED-4C39-81C7-55AB2DF0D905}");
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pOutConnectionPoint);
-            m_ConnectionPoint = 
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pOutConnectionPoint;
+            m_ConnectionPoint = pOutConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -408,8 +406,7 @@ namespace MelveLix {
                 null;
             System.Guid guid = new System.Guid("{225C050C-88F2-432F-B2B8-7EB88B211463}");
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pOutConnectionPoint);
-            m_ConnectionPoint = 
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pOutConnectionPoint;
+            m_ConnectionPoint = pOutConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -641,8 +638,7 @@ namespace MelveLix {
                 null;
             System.Guid guid = new System.Guid("{97BE5B40-40D8-4934-92CD-0A44CFC139E4}");
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pOutConnectionPoint);
-            m_ConnectionPoint = 
-                (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pOutConnectionPoint;
+            m_ConnectionPoint = pOutConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
