@@ -26,6 +26,12 @@ namespace BelroRel
         [DllImport("Iphlpapi.dll", SetLastError = true)]
         public static extern uint NotifyAddrChange(ref IntPtr Handle, ref NativeOverlapped overlapped);
 
+        /// <summary>
+        /// See Win32 API: CancelIPChangeNotify
+        /// </summary>
+        [DllImport("Iphlpapi.dll", SetLastError = true)]
+        private static extern bool CancelIPChangeNotify(ref NativeOverlapped overlapped);
+
         #endregion
         #region Constants
 
@@ -109,31 +115,31 @@ namespace BelroRel
                 // Lock-free subscribe. If another thread replaces the field between the read and
                 // CompareExchange, the exchange fails and the loop retries with the newer list, so
                 // no handler is lost.
-                OnAddrChangeEventHandler eh2 = m_onAddrChange;
-                OnAddrChangeEventHandler eh1;
+                OnAddrChangeEventHandler current = m_onAddrChange;
+                OnAddrChangeEventHandler expected;
 
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler eh3 = (OnAddrChangeEventHandler)Delegate.Combine(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler updated = (OnAddrChangeEventHandler)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
 
             }
             remove
             {
                 // Same retry pattern as add. Removing a handler that is not subscribed leaves the
                 // list unchanged.
-                OnAddrChangeEventHandler eh2 = m_onAddrChange;
-                OnAddrChangeEventHandler eh1;
+                OnAddrChangeEventHandler current = m_onAddrChange;
+                OnAddrChangeEventHandler expected;
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler eh3 = (OnAddrChangeEventHandler)Delegate.Remove(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler updated = (OnAddrChangeEventHandler)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
             }
         }
         /// <summary>
@@ -144,29 +150,29 @@ namespace BelroRel
         {
             add
             {
-                EventHandler<NICEventArgs> eh2 = m_onAddrChangedEvent;
-                EventHandler<NICEventArgs> eh1;
+                EventHandler<NICEventArgs> current = m_onAddrChangedEvent;
+                EventHandler<NICEventArgs> expected;
 
                 do
                 {
-                    eh1 = eh2;
-                    EventHandler<NICEventArgs> eh3 = (EventHandler<NICEventArgs>)Delegate.Combine(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, eh3, eh1);
+                    expected = current;
+                    EventHandler<NICEventArgs> updated = (EventHandler<NICEventArgs>)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
 
             }
             remove
             {
-                EventHandler<NICEventArgs> eh2 = m_onAddrChangedEvent;
-                EventHandler<NICEventArgs> eh1;
+                EventHandler<NICEventArgs> current = m_onAddrChangedEvent;
+                EventHandler<NICEventArgs> expected;
                 do
                 {
-                    eh1 = eh2;
-                    EventHandler<NICEventArgs> eh3 = (EventHandler<NICEventArgs>)Delegate.Remove(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, eh3, eh1);
+                    expected = current;
+                    EventHandler<NICEventArgs> updated = (EventHandler<NICEventArgs>)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChangedEvent, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
             }
         }
 
@@ -178,29 +184,29 @@ namespace BelroRel
         {
             add
             {
-                OnAddrChangeEventHandler2 eh2 = m_onAddrChange2;
-                OnAddrChangeEventHandler2 eh1;
+                OnAddrChangeEventHandler2 current = m_onAddrChange2;
+                OnAddrChangeEventHandler2 expected;
 
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler2 eh3 = (OnAddrChangeEventHandler2)Delegate.Combine(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler2 updated = (OnAddrChangeEventHandler2)Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
 
             }
             remove
             {
-                OnAddrChangeEventHandler2 eh2 = m_onAddrChange2;
-                OnAddrChangeEventHandler2 eh1;
+                OnAddrChangeEventHandler2 current = m_onAddrChange2;
+                OnAddrChangeEventHandler2 expected;
                 do
                 {
-                    eh1 = eh2;
-                    OnAddrChangeEventHandler2 eh3 = (OnAddrChangeEventHandler2)Delegate.Remove(eh1, value);
-                    eh2 = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, eh3, eh1);
+                    expected = current;
+                    OnAddrChangeEventHandler2 updated = (OnAddrChangeEventHandler2)Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref m_onAddrChange2, updated, expected);
 
-                } while (eh2 != eh1);
+                } while (current != expected);
             }
         }
 
@@ -281,10 +287,13 @@ namespace BelroRel
                     // WaitAny returns the lowest signalled index, so a pending address change is
                     // handled before a pending stop. Because the events auto-reset, a Stop signal
                     // left unconsumed stays set and ends the loop on the next wait.
-                    if (WaitHandle.WaitAny(m_aoEvents) == 0)
+                    if (WaitHandle.WaitAny(m_aoEvents) == (int)EEvents.AddrChange)
                         NotifyAddressChange(this.HasIPAddress());
                     else
+                    {
+                        CancelIPChangeNotify(ref overlapped);
                         break;
+                    }
                 }
             }
             catch (System.Exception ex)
@@ -340,11 +349,13 @@ namespace BelroRel
 
             // Handlers run on the monitor thread in this order: AddrChangedEvent, OnAddrChange,
             // OnAddrChange2. All three get the same HasIPAddress result from a single lookup.
-            if (m_onAddrChange != null)
-                m_onAddrChange();
+            OnAddrChangeEventHandler h1 = m_onAddrChange;
+            if (h1 != null)
+                h1();
 
-            if (m_onAddrChange2 != null)
-                m_onAddrChange2(hasIPAddress);
+            OnAddrChangeEventHandler2 h2 = m_onAddrChange2;
+            if (h2 != null)
+                h2(hasIPAddress);
 
         }
 

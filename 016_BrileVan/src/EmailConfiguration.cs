@@ -67,8 +67,7 @@ namespace BrileVan
 		{
 			get
 			{
-				Encoding result = mBodyEncoding;
-				return result;
+				return mBodyEncoding;
 			}
 			set
 			{
@@ -80,8 +79,7 @@ namespace BrileVan
 		{
 			get
 			{
-				Encoding result = mSubjectEncoding;
-				return result;
+				return mSubjectEncoding;
 			}
 			set
 			{
@@ -93,8 +91,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrCustomerSiteID;
-				return result;
+				return mstrCustomerSiteID;
 			}
 			set
 			{
@@ -106,8 +103,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrBulkBatchID;
-				return result;
+				return mstrBulkBatchID;
 			}
 			set
 			{
@@ -119,8 +115,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrMessageLogID;
-				return result;
+				return mstrMessageLogID;
 			}
 			set
 			{
@@ -132,8 +127,7 @@ namespace BrileVan
 		{
 			get
 			{
-				string result = mstrReservationID;
-				return result;
+				return mstrReservationID;
 			}
 			set
 			{
@@ -147,19 +141,18 @@ namespace BrileVan
 		/// </summary>
 		public void ConfigureEmail(MailMessage Email)
 		{
-			MailMessage argEmail = Email;
-			argEmail.BodyEncoding = mBodyEncoding;
-			argEmail.SubjectEncoding = mSubjectEncoding;
-			argEmail.Headers.Add("X-Sender", "Draneza Table Reservations");
+			Email.BodyEncoding = mBodyEncoding;
+			Email.SubjectEncoding = mSubjectEncoding;
+			Email.Headers.Add("X-Sender", "Draneza Table Reservations");
 			// MessageIDHeader never returns an empty string, so this header is always added.
 			if (!string.Equals(MessageIDHeader, "", StringComparison.Ordinal))
 			{
-				argEmail.Headers.Add("X-xsMessageId", MessageIDHeader);
+				Email.Headers.Add("X-xsMessageId", MessageIDHeader);
 			}
 			// Omitted when CustomerSiteID is null or empty.
 			if (!string.Equals(MailingIDHeader, "", StringComparison.Ordinal))
 			{
-				argEmail.Headers.Add("X-xsMailingId", MailingIDHeader);
+				Email.Headers.Add("X-xsMailingId", MailingIDHeader);
 			}
 		}
 

@@ -255,14 +255,13 @@ namespace SolveVex.Common.Common_Class_Library2
 			{
 				return ;
 			}
-			// A connection that is not open is kept and not disposed, and the field is not
-			// cleared.
+			// A connection that is not open is also disposed, and the field is cleared.
 			if (msqlConnectionCurrent.State == ConnectionState.Open)
 			{
 				msqlConnectionCurrent.Close();
-				msqlConnectionCurrent.Dispose();
-				msqlConnectionCurrent = null;
 			}
+			msqlConnectionCurrent.Dispose();
+			msqlConnectionCurrent = null;
 
 		}
 		
@@ -272,7 +271,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		public System.Data.DataTable LoadFilteredData()
 		{
 			System.Data.DataTable objDataTable;
-			System.Data.DataTable functionReturnValue = default(System.Data.DataTable);
 			SqlCommand sqlCmd = new SqlCommand();
 			try
 			{
@@ -294,20 +292,17 @@ namespace SolveVex.Common.Common_Class_Library2
 				// Fill opens and closes the connection itself, because it was closed when Fill was
 				// called.
 				objSQLDataAdapter.Fill(objDataTable);
-				functionReturnValue = objDataTable;
-				return functionReturnValue;
+				return objDataTable;
 			}
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Data", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Data", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Data", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Data", ex);
 			}
 			finally
 			{
@@ -318,7 +313,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		public System.Data.DataTable LoadData()
 		{
 			System.Data.DataTable objDataTable;
-			System.Data.DataTable functionReturnValue = default(System.Data.DataTable);
 			SqlCommand sqlCmd = new SqlCommand();
 			try
 			{
@@ -328,20 +322,17 @@ namespace SolveVex.Common.Common_Class_Library2
 				SqlDataAdapter objSQLDataAdapter = new SqlDataAdapter(sqlCmd);
 				objDataTable = new System.Data.DataTable();
 				objSQLDataAdapter.Fill(objDataTable);
-				functionReturnValue = objDataTable;
-				return functionReturnValue;
+				return objDataTable;
 			}
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Data", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Data", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Data", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Data", ex);
 			}
 			finally
 			{
@@ -393,14 +384,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Simple List", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Filtered Simple List", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Simple List", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Filtered Simple List", ex);
 			}
 			finally
 			{
@@ -417,7 +406,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		public DatabaseItems LoadSimpleList()
 		{
 			SqlDataReader objDataReader = default(SqlDataReader);
-			DatabaseItems functionReturnValue = default(DatabaseItems);
 			DatabaseItems objDBItems = new DatabaseItems();
 			SqlCommand objSqlCommand = default(SqlCommand);
 			SqlConnection objSqlConnection = new SqlConnection(ConnectionString);
@@ -442,20 +430,17 @@ namespace SolveVex.Common.Common_Class_Library2
 					}
 					AddDBItemToCollectionFromDataReader(objDataReader, objDBItems, strName);
 				}
-				functionReturnValue = objDBItems;
-				return functionReturnValue;
+				return objDBItems;
 			}
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to Load Simple List", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to Load Simple List", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to Load Simple List", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to Load Simple List", ex);
 			}
 			finally
 			{
@@ -546,14 +531,12 @@ namespace SolveVex.Common.Common_Class_Library2
 			catch (SqlException SQLEx)
 			{
 				ProjectData.SetProjectError(SQLEx);
-				SqlException objEx = SQLEx;
-				throw new ApplicationException("A SQL Error Occurred while attempting to save the Data Table", objEx);
+				throw new ApplicationException("A SQL Error Occurred while attempting to save the Data Table", SQLEx);
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException("An Error Occurred while attempting to save the Data Table", objEx);
+				throw new ApplicationException("An Error Occurred while attempting to save the Data Table", ex);
 			}
 			finally
 			{
@@ -570,7 +553,14 @@ namespace SolveVex.Common.Common_Class_Library2
 		{
 			if (mblnLocalTransaction)
 			{
-				RollbackTransaction();
+				try
+				{
+					RollbackTransaction();
+				}
+				catch (Exception)
+				{
+					// The server may already have ended the transaction; the original error is kept.
+				}
 				msqlTransactionCurrent = null;
 				mblnLocalTransaction = false;
 			}
@@ -618,7 +608,6 @@ namespace SolveVex.Common.Common_Class_Library2
 		}
 		private SqlCommand BuildDACommand(DACmdType DACommandType)
 		{
-			SqlCommand functionReturnValue = default(SqlCommand);
 			SqlCommand objSqlCommand = new SqlCommand();
 			try
 			{
@@ -652,14 +641,12 @@ namespace SolveVex.Common.Common_Class_Library2
 					mblnLocalTransaction = true;
 				}
 				objSqlCommand.Transaction = SQLTransaction;
-				functionReturnValue = objSqlCommand;
-				return functionReturnValue;
+				return objSqlCommand;
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception objEx = ex;
-				throw new ApplicationException(objEx.Message, objEx);
+				throw new ApplicationException(ex.Message, ex);
 			}
 		}
 		#endregion

@@ -124,27 +124,25 @@ namespace LansaRen.net.draneza.epos
 
         public static void AddCashBackContraEntries(ref Settlement[] Settlements)
         {
-            int x, i;
+            int nextIndex, upperBound;
             var col = new Collection();
-            Settlement objSett;
 
             foreach (var settlement in Settlements)
             {
-                objSett = settlement;
-                if (Operators.CompareString(objSett.SettlementClass, "CASHBACK", false) == 0)
+                if (Operators.CompareString(settlement.SettlementClass, "CASHBACK", false) == 0)
                 {
-                    col.Add(new Settlement(objSett.BillingID, objSett.Time, objSett.SettlementType, "CASHBACKCONTRA", decimal.Multiply(objSett.Value, decimal.MinusOne), objSett.CurrencyCode));
+                    col.Add(new Settlement(settlement.BillingID, settlement.Time, settlement.SettlementType, "CASHBACKCONTRA", decimal.Multiply(settlement.Value, decimal.MinusOne), settlement.CurrencyCode));
                 }
             }
             if (col.Count > 0)
             {
-                x = Settlements.Length;
-                i = checked(x + col.Count - 1);
-                Settlements = (Settlement[])Utils.CopyArray(Settlements, new Settlement[checked(i + 1)]);
+                nextIndex = Settlements.Length;
+                upperBound = checked(nextIndex + col.Count - 1);
+                Settlements = (Settlement[])Utils.CopyArray(Settlements, new Settlement[checked(upperBound + 1)]);
                 foreach (Settlement currentSettlement in col)
                 {
-                    Settlements[x] = currentSettlement;
-                    x = checked(x + 1);
+                    Settlements[nextIndex] = currentSettlement;
+                    nextIndex = checked(nextIndex + 1);
                 }
             }
         }
