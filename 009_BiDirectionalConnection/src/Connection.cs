@@ -256,6 +256,7 @@ namespace BiDirectionalConnection
 					ReportError( exc.Message, true );
 				}
 			}
+			ThreadStarted = false;
 		}
 
 		public	 HttpMessage SendRequest( HttpMessage request )
@@ -264,6 +265,7 @@ namespace BiDirectionalConnection
 			bool Started = false;
 			if( !ThreadStarted )
 			{
+				Continue = true;
 				StartThread();
 				Started = true;
 			}

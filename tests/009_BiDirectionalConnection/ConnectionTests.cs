@@ -55,6 +55,8 @@ namespace Tests.BiDirectionalConnectionTests
 				Assert.Equal( "200", response.Status );
 				Assert.Equal( "/a:hello:7", response.Body );
 				Assert.Equal( request.CorrelationID, response.CorrelationID );
+				Assert.Equal( "/b:again:7", client.SendRequest( Post( "/b", "again" ) ).Body );
+				Assert.Equal( "/c:third:7", client.SendRequest( Post( "/c", "third" ) ).Body );
 			}
 		}
 
