@@ -41,11 +41,11 @@ namespace LansaRen
             string strGetBillDetails = mobjConfiguration.GetBillDetailsMode;
             if (Operators.CompareString(strGetBillDetails, "Manual", false) == 0)
             {
-                radAutomatically.Checked = true;
+                radManually.Checked = true;
             }
             else if (Operators.CompareString(strGetBillDetails, "Auto", false) == 0)
             {
-                radManually.Checked = true;
+                radAutomatically.Checked = true;
             }
             else
             {
@@ -91,11 +91,11 @@ namespace LansaRen
                 mobjConfiguration.AssignServers = chkAssignServers.Checked;
                 mobjConfiguration.CacheServers = chkCacheServers.Checked;
                 mobjConfiguration.CachedServersRefreshInterval = Conversions.ToInteger(txtRefreshInterval.Text);
-                if (radAutomatically.Checked)
+                if (radManually.Checked)
                 {
                     mobjConfiguration.GetBillDetailsMode = "Manual";
                 }
-                else if (radManually.Checked)
+                else if (radAutomatically.Checked)
                 {
                     mobjConfiguration.GetBillDetailsMode = "Auto";
                 }

@@ -44,12 +44,13 @@ namespace Tests.LansaRen
             var config = Config("http://127.0.0.1:1/ws10");
             bool okAtStart = true, okAfterChange = false;
             string loadedUrl = null;
-            bool manualShownAsAutomatically = false;
+            bool manualShownAsManually = false;
             var ui = new Ui().On("frmWS10Config", f =>
             {
                 okAtStart = Ui.Get<Button>(f, "OK_Button").Enabled;
                 loadedUrl = Ui.Get<TextBox>(f, "txtURL").Text;
-                manualShownAsAutomatically = Ui.Get<RadioButton>(f, "radAutomatically").Checked;
+                manualShownAsManually = Ui.Get<RadioButton>(f, "radManually").Checked;
+                Ui.Get<RadioButton>(f, "radAutomatically").Checked = true;
                 var timeout = Ui.Get<TextBox>(f, "txtDefaultTimeOutSecs");
                 timeout.Text = "3.7";
                 Leave(timeout);
@@ -63,10 +64,10 @@ namespace Tests.LansaRen
             Assert.False(okAtStart);
             Assert.True(okAfterChange);
             Assert.Equal("http://127.0.0.1:1/ws10", loadedUrl);
-            Assert.True(manualShownAsAutomatically);
+            Assert.True(manualShownAsManually);
             Assert.Equal(4, config.DefaultTimeOutSecs);
             Assert.False(config.ReAllocateTablesIfTablesConflict);
-            Assert.Equal("Manual", config.GetBillDetailsMode);
+            Assert.Equal("Auto", config.GetBillDetailsMode);
             Assert.Equal("Highest", config.MealStatusNotificationsForGroups);
             Assert.Equal("All", config.TableNotificationsForGroups);
             Assert.Equal(5, config.CachedServersRefreshInterval);
