@@ -171,16 +171,13 @@ namespace MelveLix {
         }
         
         /// <summary>
-        /// IndexerName makes this indexer appear as CountUse to COM; it is read only and keyed by a
-        /// session ID passed by reference, so the callee may change the caller's string.
+        /// CountUse is read only and keyed by a session ID passed by reference, so the callee may
+        /// change the caller's string. C# has no by-reference indexer, so it is its get_ method.
         /// </summary>
-        [IndexerName("CountUse")]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
         [DispId(1745027073)]
-        int this[[In()] [Out()] [MarshalAs(UnmanagedType.BStr)] string strSessionID] {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(1745027073)]
-            get;
-        }
+        int get_CountUse([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strSessionID);
         
         /// <summary>
         /// Both arguments are by reference and optional; when omitted, the flag defaults to false
