@@ -12,7 +12,7 @@ internal static class Constants
     internal const int UNEXPECTED_ERROR = -5500;
 
     internal const string WebSvcKey = "YOUR_WEB_SERVICE_KEY";
-    internal const string WebSvcPWD = "YOUR_WEB_SERVICE_PASSWORD";
+    internal static readonly string WebSvcPWD = System.Configuration.ConfigurationManager.AppSettings["SettingsServicePassword"];
 
     internal const string DranezaAPI_Reservations_svc = @"/reservationssvc.asmx";
     internal const string DranezaAPI_Settings_svc = @"/settingsretrievalsvc.asmx";

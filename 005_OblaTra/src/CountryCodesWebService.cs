@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net;
 using System.Runtime.InteropServices;
 using System.Web.Services.Protocols;
@@ -28,7 +29,7 @@ namespace OblaTra
             try
             {
                 credentials.UserName = "OblaTra";
-                credentials.Password = "SERVICE_PASSWORD_PLACEHOLDER";
+                credentials.Password = ConfigurationManager.AppSettings["ReservationsServicePassword"];
 
                 _svcReservations.SecuredWebServiceHeaderValue = credentials;
                 _svcReservations.Url = parameters.Url;

@@ -5,6 +5,7 @@ namespace OblaTra
     using OblaTra.Parameters;
     using OblaTra.svcReservations;
     using System;
+    using System.Configuration;
     using System.Net;
     using System.Web.Services.Protocols;
 
@@ -28,7 +29,7 @@ namespace OblaTra
             try
             {
                 credentials.UserName = "OblaTra";
-                credentials.Password = "SERVICE_PASSWORD_PLACEHOLDER";
+                credentials.Password = ConfigurationManager.AppSettings["ReservationsServicePassword"];
                 request.URL = parameters.URLToShorten;
 
                 _svcReservations.SecuredWebServiceHeaderValue = credentials;
