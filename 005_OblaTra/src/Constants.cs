@@ -12,6 +12,7 @@ internal static class Constants
     internal const int UNEXPECTED_ERROR = -5500;
 
     internal const string WebSvcKey = "YOUR_WEB_SERVICE_KEY";
+    internal static readonly string ReservationsSvcPWD = System.Configuration.ConfigurationManager.AppSettings["ReservationsServicePassword"];
     internal static readonly string WebSvcPWD = System.Configuration.ConfigurationManager.AppSettings["SettingsServicePassword"];
 
     internal const string DranezaAPI_Reservations_svc = @"/reservationssvc.asmx";

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Net;
 using System.Runtime.InteropServices;
 using System.Web.Services.Protocols;
@@ -29,7 +28,7 @@ namespace OblaTra
             try
             {
                 credentials.UserName = "OblaTra";
-                credentials.Password = ConfigurationManager.AppSettings["ReservationsServicePassword"];
+                credentials.Password = Constants.ReservationsSvcPWD;
 
                 _svcReservations.SecuredWebServiceHeaderValue = credentials;
                 _svcReservations.Url = parameters.Url;

@@ -5,7 +5,6 @@ namespace OblaTra
     using OblaTra.Parameters;
     using OblaTra.svcReservations;
     using System;
-    using System.Configuration;
     using System.Net;
     using System.Web.Services.Protocols;
 
@@ -29,7 +28,7 @@ namespace OblaTra
             try
             {
                 credentials.UserName = "OblaTra";
-                credentials.Password = ConfigurationManager.AppSettings["ReservationsServicePassword"];
+                credentials.Password = Constants.ReservationsSvcPWD;
                 request.URL = parameters.URLToShorten;
 
                 _svcReservations.SecuredWebServiceHeaderValue = credentials;
